@@ -1,0 +1,364 @@
+using System;
+using System.Configuration;
+using System.Drawing;
+using System.Windows.Forms;
+using System.IO;
+using System.Xml;
+
+namespace DormeBex
+{
+    public partial class frmCampaign2 : Form
+    {
+        String sDataPath = "";
+        String sDescrStratLocation = "";
+        
+        public frmCampaign2()
+        {
+            InitializeComponent();
+            Configuration appConfig = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None);
+            int appSetCount = System.Configuration.ConfigurationManager.AppSettings.Count;
+            // With no appSettings at all, this is a first run: write default settings and save
+            // them to the exe's config file.
+            if (appSetCount < 1)
+            {
+                appConfig.AppSettings.Settings.Add("NoisyErrors", "Y");
+                appConfig.AppSettings.Settings.Add("DataFilesPath", "C:\\Games\\Activision\\Rome - Total War\\Data");
+                appConfig.Save(ConfigurationSaveMode.Modified);
+                // Reload the section so ConfigurationManager.AppSettings sees the values just
+                // saved.
+                System.Configuration.ConfigurationManager.RefreshSection("appSettings"); 
+            }
+            // The DataFilesPath key is guaranteed here, either already present or just added
+            // above.
+            sDataPath = appConfig.AppSettings.Settings["DataFilesPath"].Value;
+        }
+
+        public void ReadDataFiles()
+        {
+            cRTWTools.ReadFile_DescrSMResources(ref dsRTWTools1, sDataPath);
+            cRTWTools.ReadFile_DescrSMFactions(ref dsRTWTools1, sDataPath);
+            cRTWTools.ReadFile_DescrNames(ref dsRTWTools1, sDataPath);
+            cRTWTools.ReadFile_ExportDescrAncillaries(ref dsRTWTools1, sDataPath);
+            cRTWTools.ReadFile_ExportDescrBuilding(ref dsRTWTools1, sDataPath);
+            cRTWTools.ReadFile_ExportDescrCharacterTraits(ref dsRTWTools1, sDataPath);
+            cRTWTools.ReadFile_ExportDescrUnit(ref dsRTWTools1, sDataPath);
+            // The lookup table is filled only after all the data files above have been read.
+            cRTWTools.PopulateLookupTable(ref dsRTWTools1);
+        }
+
+        public void HideIdColumns()
+        {
+            dgCampaignCharacters.Columns[0].Visible = false;
+            dgSettlementBuildings.Columns[0].Visible = false;
+        }
+
+        private void newToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog openFileDialog1 = new OpenFileDialog();
+            openFileDialog1.FileName = "descr_region.txt";
+            openFileDialog1.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
+            openFileDialog1.FilterIndex = 2;
+            openFileDialog1.RestoreDirectory = true;
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                // Empty from previous campaign
+                dsRTWTools1.Clear();
+
+                // Load descr_sm_resources, descr_sm_factions, export_descr_ancillaries, export_descr_buildings, export_descr_character_traits, export_descr_unit, names
+                ReadDataFiles();
+                // New Campaign reads only the chosen file; unlike Load Descr Strat, it does not
+                // call ReadFile_DescrRegions.
+                cRTWTools.ReadFile_DescrStrat(ref dsRTWTools1, openFileDialog1.FileName);
+                // The count is shown next to the "of 21 max entries" label on the Factions tab.
+                lbFactionCount.Text = dsRTWTools1.dtCampaignFaction.Rows.Count.ToString();
+                GetUnassignedRegions();
+            }
+        }
+
+        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog openFolderDialog1 = new FolderBrowserDialog();
+            openFolderDialog1.ShowNewFolderButton = false;
+            // Set the selecte folder to the user selected root folder if it already exists or the path of the executable if not.
+            if (sDataPath == "")
+            {
+                // If no data path is set yet, start the browser in the executable's folder.
+                sDataPath = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);                
+            }
+            openFolderDialog1.SelectedPath = sDataPath;
+            if (openFolderDialog1.ShowDialog() == DialogResult.OK)
+            {
+                sDataPath = openFolderDialog1.SelectedPath;
+                Configuration appConfig = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None);
+                // This updates an existing key; it depends on the constructor having created
+                // DataFilesPath.
+                appConfig.AppSettings.Settings["DataFilesPath"].Value = openFolderDialog1.SelectedPath;
+                appConfig.Save(ConfigurationSaveMode.Modified);
+                System.Configuration.ConfigurationManager.RefreshSection("appSettings"); 
+            }
+        }
+
+        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog openFileDialog1 = new OpenFileDialog();
+            openFileDialog1.FileName = "descr_strat.txt";
+            openFileDialog1.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
+            openFileDialog1.FilterIndex = 2;
+            openFileDialog1.RestoreDirectory = true;
+
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                // Empty from previous campaign
+                dsRTWTools1.Clear();
+
+                // Load descr_sm_resources, descr_sm_factions, export_descr_ancillaries, export_descr_buildings, export_descr_character_traits, export_descr_unit, names
+                ReadDataFiles();
+
+                // Load descr_regions, descr_strat (campaign000)
+                cRTWTools.ReadFile_DescrRegions(ref dsRTWTools1, openFileDialog1.FileName);
+                cRTWTools.ReadFile_DescrStrat(ref dsRTWTools1, openFileDialog1.FileName);
+                lbFactionCount.Text = dsRTWTools1.dtCampaignFaction.Rows.Count.ToString();
+                GetUnassignedRegions();
+                // Column 0 of the character grid is CharacterId, which the edit and delete
+                // handlers read back from the selected row.
+                HideIdColumns();
+                // The location is stored only after a successful load, and the character and image
+                // forms receive it.
+                sDescrStratLocation = openFileDialog1.FileName;
+            }
+        }
+
+        private void btnChar_Add_Click(object sender, EventArgs e)
+        {
+            frmAddCharacter frmAdd = new frmAddCharacter(ref dsRTWTools1, cmbFactions.SelectedValue.ToString(), sDescrStratLocation);
+            frmAdd.ShowDialog();
+        }
+
+        private void btnChar_Edit_Click(object sender, EventArgs e)
+        {
+            // Cell 0 of the selected row holds CharacterId, the key FindByCharacterId expects, so
+            // a row must be selected.
+            dsRTWTools.dtCampaignCharacterRow row = dsRTWTools1.dtCampaignCharacter.FindByCharacterId(Convert.ToInt32(dgCampaignCharacters.SelectedRows[0].Cells[0].Value.ToString()));
+            frmAddCharacter frmEdit = new frmAddCharacter(ref dsRTWTools1, ref row, cmbFactions.SelectedValue.ToString(), sDescrStratLocation);
+            frmEdit.ShowDialog();
+        }
+
+        private void btnChar_Delete_Click(object sender, EventArgs e)
+        {
+            dsRTWTools.dtCampaignCharacterRow row = dsRTWTools1.dtCampaignCharacter.FindByCharacterId(Convert.ToInt32(dgCampaignCharacters.SelectedRows[0].Cells[0].Value.ToString()));
+            if (row != null)
+            {
+                // The character's ancillaries, armies and traits are removed before the character
+                // row itself is deleted.
+                cRTWTools.Character_RemoveAncillaries(ref dsRTWTools1, ref row);
+                cRTWTools.Character_RemoveArmies(ref dsRTWTools1, ref row);
+                cRTWTools.Character_RemoveTraits(ref dsRTWTools1, ref row);
+                
+                row.Delete();
+                // Commit straight away so the deleted character leaves the table rather than
+                // staying as a deleted-state row.
+                dsRTWTools1.dtCampaignCharacter.AcceptChanges();
+            }
+        }
+
+        private void saveCampaignToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+            saveFileDialog1.FileName = "Campaign.xml";
+            saveFileDialog1.RestoreDirectory = true;
+            saveFileDialog1.Filter = "xml files (*.xml)|*.xml|All files (*.*)|*.*";
+            saveFileDialog1.FilterIndex = 2;
+
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                // WriteXml with only a file name writes the row data without the schema, and Open
+                // Campaign reads it back into the same typed DataSet.
+                dsRTWTools1.WriteXml(saveFileDialog1.FileName);
+            }
+        }
+
+        private void openCampaignToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog openFileDialog1 = new OpenFileDialog();
+            openFileDialog1.FileName = "Campaign.xml";
+            openFileDialog1.Filter = "xml files (*.xml)|*.xml|All files (*.*)|*.*";
+            openFileDialog1.FilterIndex = 2;
+            openFileDialog1.RestoreDirectory = true;
+
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                XmlReaderSettings readerSettings = new XmlReaderSettings();
+                // DTDs are refused and no resolver is set, so reading a campaign file never
+                // fetches external entities or expands DTD declarations.
+                readerSettings.DtdProcessing = DtdProcessing.Prohibit;
+                readerSettings.XmlResolver = null;
+                using (XmlReader reader = XmlReader.Create(openFileDialog1.FileName, readerSettings))
+                {
+                    dsRTWTools1.ReadXml(reader);
+                }
+            }
+            // This runs even when the dialog is cancelled, which just refreshes the region list
+            // from the current settlements.
+            GetUnassignedRegions();
+        }
+
+        private void btnAddBuilding_Click(object sender, EventArgs e)
+        {
+            // Make sure there is a selected settlement and the building doesn't already exist in it.
+            if (dgCampaignSettlements.SelectedRows.Count > 0)
+            {
+                dsRTWTools.dtCampaignSettlementBuildingDataTable ddb = dsRTWTools1.dtCampaignSettlementBuilding;
+                dsRTWTools.dtCampaignSettlementBuildingRow drb = null;
+                
+                dsRTWTools.dtCampaignSettlementRow dr = dsRTWTools1.dtCampaignSettlement.FindByRegion(dgCampaignSettlements.SelectedRows[0].Cells[0].Value.ToString());
+                if (dr != null)
+                {
+                    // Make sure the building doesn't already exist in this settlement.
+                    drb = ddb.FindByRegionBuildingType(dr.Region, cmbBuildingTypeAdd.SelectedValue.ToString());
+                    if (drb == null)
+                    {
+                        drb = ddb.NewdtCampaignSettlementBuildingRow();
+                        drb.Region = dr.Region;
+                        drb.BuildingLevel = cmbBuildingLevelAdd.SelectedValue.ToString();
+                        drb.BuildingType = cmbBuildingTypeAdd.SelectedValue.ToString();
+                        // Adding through the table also shows the row in the buildings grid,
+                        // because that grid is bound through the settlement relation.
+                        ddb.Rows.Add(drb);
+                    }
+                }
+            }
+        }
+
+        private void GetUnassignedRegions()
+        {
+            cmbAvailableRegions.Items.Clear();
+
+            dsRTWTools.dtCampaignSettlementDataTable ds = dsRTWTools1.dtCampaignSettlement;
+            dsRTWTools.dtCampaignSettlementRow dr;
+            dsRTWTools.dtDescrRegionsDataTable dt = dsRTWTools1.dtDescrRegions;
+
+            for (int i = 0; i < dt.Rows.Count; i++)
+            {
+                // A region counts as available only when no settlement row uses it yet.
+                dr = ds.FindByRegion(dt.Rows[i]["Region"].ToString());
+                if (dr == null)
+                {
+                    cmbAvailableRegions.Items.Add(dt.Rows[i]["Region"].ToString());
+                }
+            }
+
+            if (cmbAvailableRegions.Items.Count > 0)
+            {
+                // Select the first entry so Add Settlement has a region ready; the list is sorted.
+                cmbAvailableRegions.SelectedIndex = 0;
+            }
+            else
+            {
+                // With no free regions left, clear the text so a stale region name is not shown.
+                cmbAvailableRegions.Text = "";
+            }
+        }
+
+        private void btnAddSettlement_Click(object sender, EventArgs e)
+        {
+            dsRTWTools.dtCampaignSettlementDataTable ds = dsRTWTools1.dtCampaignSettlement;
+            dsRTWTools.dtCampaignSettlementRow dr = ds.NewdtCampaignSettlementRow();
+
+            // This requires a selected region; the list holds only regions without a settlement.
+            dr.Region = cmbAvailableRegions.SelectedItem.ToString();
+            // A new settlement starts as a village founded in year 0 with 400 population and the
+            // default plan set.
+            dr.Level = "village";
+            dr.YearFounded = "0";
+            dr.Population = "400";
+            dr.PlanSet = "default_set";
+            // The faction chosen on the tab becomes both creator and owner, so the settlement
+            // appears under that faction in the grid.
+            dr.FactionCreator = cmbFactions2.SelectedValue.ToString();
+            dr.FactionOwner = cmbFactions2.SelectedValue.ToString();
+            ds.AdddtCampaignSettlementRow(dr);
+            // Refresh the list so the region just used can no longer be picked.
+            GetUnassignedRegions();
+
+        }
+
+        private void btnDeleteSettlement_Click(object sender, EventArgs e)
+        {
+            // Make sure there is a selected settlement, then remove its buildings and the settlement itself
+            if (dgCampaignSettlements.SelectedRows.Count > 0)
+            {
+                dsRTWTools.dtCampaignSettlementDataTable dds = dsRTWTools1.dtCampaignSettlement;
+                dsRTWTools.dtCampaignSettlementRow drs;
+
+                dsRTWTools.dtCampaignSettlementBuildingDataTable ddb = dsRTWTools1.dtCampaignSettlementBuilding;
+                
+                drs = dsRTWTools1.dtCampaignSettlement.FindByRegion(dgCampaignSettlements.SelectedRows[0].Cells[0].Value.ToString());
+                if (drs != null)
+                {
+                    // Walk the rows backwards so deleting one never moves a row that has not been
+                    // checked yet.
+                    for (int i = ddb.Rows.Count - 1; i >= 0; i--)
+                    {
+                        // Buildings belong to a settlement through the Region value alone, so
+                        // every building row with that region goes.
+                        if (ddb.Rows[i]["Region"].ToString() == drs.Region.ToString())
+                        {
+                            ddb.Rows[i].Delete();
+                        }
+                    }
+
+                    // AcceptChanges physically removes the rows marked deleted, so later
+                    // FindByRegion lookups and row loops no longer see those buildings.
+                    ddb.AcceptChanges();
+                }
+                drs.Delete();
+                dds.AcceptChanges();
+                GetUnassignedRegions();
+            }
+        }    
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void saveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+            saveFileDialog1.FileName = "descr_strat_new.txt";
+            saveFileDialog1.RestoreDirectory = true;
+            saveFileDialog1.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
+            saveFileDialog1.FilterIndex = 2;
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                // The campaign name is taken from the text box as it is now, rather than from the
+                // bound row.
+                cRTWTools.WriteDescrStrat(ref dsRTWTools1, saveFileDialog1.FileName, txtCampaignName.Text);
+            }
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmAbout f = new frmAbout();
+            f.ShowDialog();
+        }
+
+        private void launchImageViewToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmImage f = new frmImage(ref dsRTWTools1, sDescrStratLocation);
+            f.ShowDialog();
+        }
+
+        private void btnDeleteBuilding_Click(object sender, EventArgs e)
+        {
+            dsRTWTools.dtCampaignSettlementBuildingDataTable ddb = dsRTWTools1.dtCampaignSettlementBuilding;
+            dsRTWTools.dtCampaignSettlementBuildingRow drb = null;
+
+            // Cells 0 and 1 are the hidden Region and the BuildingType, which together form the
+            // lookup key.
+            drb = ddb.FindByRegionBuildingType(dgSettlementBuildings.SelectedRows[0].Cells[0].Value.ToString(), dgSettlementBuildings.SelectedRows[0].Cells[1].Value.ToString());
+            drb.Delete();
+            ddb.AcceptChanges();
+        }
+    }
+}
