@@ -558,6 +558,105 @@ namespace DormeBex {
                     return this.columndeath_movie;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn custom_battle_availabilityColumn {
+                get {
+                    return this.columncustom_battle_availability;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn can_sapColumn {
+                get {
+                    return this.columncan_sap;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn prefers_naval_invasionsColumn {
+                get {
+                    return this.columnprefers_naval_invasions;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnfaction = base.Columns["faction"];
+                this.columnculture = base.Columns["culture"];
+                this.columnsymbol = base.Columns["symbol"];
+                this.columnrebel_symbol = base.Columns["rebel_symbol"];
+                this.columnprimary_colour = base.Columns["primary_colour"];
+                this.columnsecondary_colour = base.Columns["secondary_colour"];
+                this.columnloading_logo = base.Columns["loading_logo"];
+                this.columnstandard_index = base.Columns["standard_index"];
+                this.columnlogo_index = base.Columns["logo_index"];
+                this.columnsmall_logo_index = base.Columns["small_logo_index"];
+                this.columntriumph_value = base.Columns["triumph_value"];
+                this.columnintro_movie = base.Columns["intro_movie"];
+                this.columnvictory_movie = base.Columns["victory_movie"];
+                this.columndefeat_movie = base.Columns["defeat_movie"];
+                this.columndeath_movie = base.Columns["death_movie"];
+                this.columncustom_battle_availability = base.Columns["custom_battle_availability"];
+                this.columncan_sap = base.Columns["can_sap"];
+                this.columnprefers_naval_invasions = base.Columns["prefers_naval_invasions"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnfaction = new global::System.Data.DataColumn("faction", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfaction);
+                this.columnculture = new global::System.Data.DataColumn("culture", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnculture);
+                this.columnsymbol = new global::System.Data.DataColumn("symbol", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsymbol);
+                this.columnrebel_symbol = new global::System.Data.DataColumn("rebel_symbol", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrebel_symbol);
+                this.columnprimary_colour = new global::System.Data.DataColumn("primary_colour", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnprimary_colour);
+                this.columnsecondary_colour = new global::System.Data.DataColumn("secondary_colour", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsecondary_colour);
+                this.columnloading_logo = new global::System.Data.DataColumn("loading_logo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnloading_logo);
+                this.columnstandard_index = new global::System.Data.DataColumn("standard_index", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnstandard_index);
+                this.columnlogo_index = new global::System.Data.DataColumn("logo_index", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnlogo_index);
+                this.columnsmall_logo_index = new global::System.Data.DataColumn("small_logo_index", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsmall_logo_index);
+                this.columntriumph_value = new global::System.Data.DataColumn("triumph_value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntriumph_value);
+                this.columnintro_movie = new global::System.Data.DataColumn("intro_movie", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnintro_movie);
+                this.columnvictory_movie = new global::System.Data.DataColumn("victory_movie", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvictory_movie);
+                this.columndefeat_movie = new global::System.Data.DataColumn("defeat_movie", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndefeat_movie);
+                this.columndeath_movie = new global::System.Data.DataColumn("death_movie", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndeath_movie);
+                this.columncustom_battle_availability = new global::System.Data.DataColumn("custom_battle_availability", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncustom_battle_availability);
+                this.columncan_sap = new global::System.Data.DataColumn("can_sap", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncan_sap);
+                this.columnprefers_naval_invasions = new global::System.Data.DataColumn("prefers_naval_invasions", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnprefers_naval_invasions);
+                this.columnfaction.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new dtDescrSmFactionsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(dtDescrSmFactionsRow);
+            }
         }
     }
 }

@@ -2,6 +2,615 @@ namespace DormeBex {
     public partial class dsRTWTools : global::System.Data.DataSet {
         public partial class dtExportDescrUnitDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columntype;
+            
+            private global::System.Data.DataColumn columndictionary;
+            
+            private global::System.Data.DataColumn columncategory;
+            
+            private global::System.Data.DataColumn columnclass;
+            
+            private global::System.Data.DataColumn columnvoicetype;
+            
+            private global::System.Data.DataColumn columnsoldier;
+            
+            private global::System.Data.DataColumn columnsoldiernumber;
+            
+            private global::System.Data.DataColumn columnsoldierextras;
+            
+            private global::System.Data.DataColumn columnsoldiercollision;
+            
+            private global::System.Data.DataColumn columnofficer1;
+            
+            private global::System.Data.DataColumn columnofficer2;
+            
+            private global::System.Data.DataColumn columnofficer3;
+            
+            private global::System.Data.DataColumn columnship;
+            
+            private global::System.Data.DataColumn columnengine;
+            
+            private global::System.Data.DataColumn columnanimal;
+            
+            private global::System.Data.DataColumn columnmount;
+            
+            private global::System.Data.DataColumn columnmounteffect1;
+            
+            private global::System.Data.DataColumn columnmounteffect2;
+            
+            private global::System.Data.DataColumn columnmounteffect3;
+            
+            private global::System.Data.DataColumn columnattributes;
+            
+            private global::System.Data.DataColumn columnformation;
+            
+            private global::System.Data.DataColumn columnstathealth;
+            
+            private global::System.Data.DataColumn columnstathealthmount;
+            
+            private global::System.Data.DataColumn columnpri_attackfactor;
+            
+            private global::System.Data.DataColumn columnpri_chargebonus;
+            
+            private global::System.Data.DataColumn columnpri_missiletype;
+            
+            private global::System.Data.DataColumn columnpri_missilerange;
+            
+            private global::System.Data.DataColumn columnpri_missileammo;
+            
+            private global::System.Data.DataColumn columnpri_weapontype;
+            
+            private global::System.Data.DataColumn columnpri_techtype;
+            
+            private global::System.Data.DataColumn columnpri_damagetype;
+            
+            private global::System.Data.DataColumn columnpri_soundtype;
+            
+            private global::System.Data.DataColumn columnpri_attackdelay;
+            
+            private global::System.Data.DataColumn columnpri_attr_ap;
+            
+            private global::System.Data.DataColumn columnpri_attr_bp;
+            
+            private global::System.Data.DataColumn columnpri_attr_spear;
+            
+            private global::System.Data.DataColumn columnpri_attr_longpike;
+            
+            private global::System.Data.DataColumn columnpri_attr_shortpike;
+            
+            private global::System.Data.DataColumn columnpri_attr_prec;
+            
+            private global::System.Data.DataColumn columnpri_attr_thrown;
+            
+            private global::System.Data.DataColumn columnpri_attr_launching;
+            
+            private global::System.Data.DataColumn columnpri_attr_area;
+            
+            private global::System.Data.DataColumn columnsec_attackfactor;
+            
+            private global::System.Data.DataColumn columnsec_chargebonus;
+            
+            private global::System.Data.DataColumn columnsec_missiletype;
+            
+            private global::System.Data.DataColumn columnsec_missilerange;
+            
+            private global::System.Data.DataColumn columnsec_missileammo;
+            
+            private global::System.Data.DataColumn columnsec_weapontype;
+            
+            private global::System.Data.DataColumn columnsec_techtype;
+            
+            private global::System.Data.DataColumn columnsec_damagetype;
+            
+            private global::System.Data.DataColumn columnsec_soundtype;
+            
+            private global::System.Data.DataColumn columnsec_attackdelay;
+            
+            private global::System.Data.DataColumn columnsec_attr_ap;
+            
+            private global::System.Data.DataColumn columnsec_attr_bp;
+            
+            private global::System.Data.DataColumn columnsec_attr_spear;
+            
+            private global::System.Data.DataColumn columnsec_attr_longpike;
+            
+            private global::System.Data.DataColumn columnsec_attr_shortpike;
+            
+            private global::System.Data.DataColumn columnsec_attr_prec;
+            
+            private global::System.Data.DataColumn columnsec_attr_thrown;
+            
+            private global::System.Data.DataColumn columnsec_attr_launching;
+            
+            private global::System.Data.DataColumn columnsec_attr_area;
+            
+            private global::System.Data.DataColumn columnarmour_factor;
+            
+            private global::System.Data.DataColumn columnarmour_skill;
+            
+            private global::System.Data.DataColumn columnarmour_shield;
+            
+            private global::System.Data.DataColumn columnarmour_sound;
+            
+            private global::System.Data.DataColumn columnsec_armour_factor;
+            
+            private global::System.Data.DataColumn columnsec_armour_skill;
+            
+            private global::System.Data.DataColumn columnsec_armour_sound;
+            
+            private global::System.Data.DataColumn columnstat_heat;
+            
+            private global::System.Data.DataColumn columnstat_ground_scrub;
+            
+            private global::System.Data.DataColumn columnstat_ground_sand;
+            
+            private global::System.Data.DataColumn columnstat_ground_forest;
+            
+            private global::System.Data.DataColumn columnstat_ground_snow;
+            
+            private global::System.Data.DataColumn columnmental_moral;
+            
+            private global::System.Data.DataColumn columnmental_discipline;
+            
+            private global::System.Data.DataColumn columnmental_training;
+            
+            private global::System.Data.DataColumn columncharge_distance;
+            
+            private global::System.Data.DataColumn columnfire_delay;
+            
+            private global::System.Data.DataColumn columncost_turns;
+            
+            private global::System.Data.DataColumn columncost_construct;
+            
+            private global::System.Data.DataColumn columncost_upkeep;
+            
+            private global::System.Data.DataColumn columncost_weapons;
+            
+            private global::System.Data.DataColumn columncost_armour;
+            
+            private global::System.Data.DataColumn columncost_battle;
+            
+            private global::System.Data.DataColumn columnownership;
+            
+            private dtExportDescrUnitRowChangeEventHandler cw;
+            
+            private dtExportDescrUnitRowChangeEventHandler cx;
+            
+            private dtExportDescrUnitRowChangeEventHandler cy;
+            
+            private dtExportDescrUnitRowChangeEventHandler cz;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtExportDescrUnitDataTable() {
+                this.TableName = "dtExportDescrUnit";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal dtExportDescrUnitDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn typeColumn {
+                get {
+                    return this.columntype;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dictionaryColumn {
+                get {
+                    return this.columndictionary;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn categoryColumn {
+                get {
+                    return this.columncategory;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn classColumn {
+                get {
+                    return this.columnclass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn voicetypeColumn {
+                get {
+                    return this.columnvoicetype;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn soldierColumn {
+                get {
+                    return this.columnsoldier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn soldiernumberColumn {
+                get {
+                    return this.columnsoldiernumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn soldierextrasColumn {
+                get {
+                    return this.columnsoldierextras;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn soldiercollisionColumn {
+                get {
+                    return this.columnsoldiercollision;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn officer1Column {
+                get {
+                    return this.columnofficer1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn officer2Column {
+                get {
+                    return this.columnofficer2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn officer3Column {
+                get {
+                    return this.columnofficer3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn shipColumn {
+                get {
+                    return this.columnship;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn engineColumn {
+                get {
+                    return this.columnengine;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn animalColumn {
+                get {
+                    return this.columnanimal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn mountColumn {
+                get {
+                    return this.columnmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn mounteffect1Column {
+                get {
+                    return this.columnmounteffect1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn mounteffect2Column {
+                get {
+                    return this.columnmounteffect2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn mounteffect3Column {
+                get {
+                    return this.columnmounteffect3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn attributesColumn {
+                get {
+                    return this.columnattributes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn formationColumn {
+                get {
+                    return this.columnformation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn stathealthColumn {
+                get {
+                    return this.columnstathealth;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn stathealthmountColumn {
+                get {
+                    return this.columnstathealthmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_attackfactorColumn {
+                get {
+                    return this.columnpri_attackfactor;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_chargebonusColumn {
+                get {
+                    return this.columnpri_chargebonus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_missiletypeColumn {
+                get {
+                    return this.columnpri_missiletype;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_missilerangeColumn {
+                get {
+                    return this.columnpri_missilerange;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_missileammoColumn {
+                get {
+                    return this.columnpri_missileammo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_weapontypeColumn {
+                get {
+                    return this.columnpri_weapontype;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_techtypeColumn {
+                get {
+                    return this.columnpri_techtype;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_damagetypeColumn {
+                get {
+                    return this.columnpri_damagetype;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_soundtypeColumn {
+                get {
+                    return this.columnpri_soundtype;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_attackdelayColumn {
+                get {
+                    return this.columnpri_attackdelay;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_attr_apColumn {
+                get {
+                    return this.columnpri_attr_ap;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_attr_bpColumn {
+                get {
+                    return this.columnpri_attr_bp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_attr_spearColumn {
+                get {
+                    return this.columnpri_attr_spear;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_attr_longpikeColumn {
+                get {
+                    return this.columnpri_attr_longpike;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_attr_shortpikeColumn {
+                get {
+                    return this.columnpri_attr_shortpike;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_attr_precColumn {
+                get {
+                    return this.columnpri_attr_prec;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_attr_thrownColumn {
+                get {
+                    return this.columnpri_attr_thrown;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_attr_launchingColumn {
+                get {
+                    return this.columnpri_attr_launching;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pri_attr_areaColumn {
+                get {
+                    return this.columnpri_attr_area;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sec_attackfactorColumn {
+                get {
+                    return this.columnsec_attackfactor;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sec_chargebonusColumn {
+                get {
+                    return this.columnsec_chargebonus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sec_missiletypeColumn {
+                get {
+                    return this.columnsec_missiletype;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sec_missilerangeColumn {
+                get {
+                    return this.columnsec_missilerange;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sec_missileammoColumn {
+                get {
+                    return this.columnsec_missileammo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sec_weapontypeColumn {
+                get {
+                    return this.columnsec_weapontype;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sec_techtypeColumn {
+                get {
+                    return this.columnsec_techtype;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sec_damagetypeColumn {
+                get {
+                    return this.columnsec_damagetype;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sec_soundtypeColumn {
+                get {
+                    return this.columnsec_soundtype;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sec_attackdelayColumn {
+                get {
+                    return this.columnsec_attackdelay;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sec_attr_apColumn {
+                get {
+                    return this.columnsec_attr_ap;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sec_attr_bpColumn {
+                get {
+                    return this.columnsec_attr_bp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sec_attr_spearColumn {
+                get {
+                    return this.columnsec_attr_spear;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sec_attr_longpikeColumn {
+                get {
+                    return this.columnsec_attr_longpike;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sec_attr_shortpikeColumn {
+                get {
+                    return this.columnsec_attr_shortpike;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sec_attr_precColumn {
+                get {
+                    return this.columnsec_attr_prec;
+                }
+            }
+            
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn sec_attr_thrownColumn {
                 get {

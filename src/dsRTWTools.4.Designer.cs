@@ -291,32 +291,32 @@ namespace DormeBex {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.dtExportDescrUnitRowChanged != null)) {
-                    this.dtExportDescrUnitRowChanged(this, new dtExportDescrUnitRowChangeEvent(((dtExportDescrUnitRow)(e.Row)), e.Action));
+                if ((this.cx != null)) {
+                    this.cx(this, new dtExportDescrUnitRowChangeEvent(((dtExportDescrUnitRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dtExportDescrUnitRowChanging != null)) {
-                    this.dtExportDescrUnitRowChanging(this, new dtExportDescrUnitRowChangeEvent(((dtExportDescrUnitRow)(e.Row)), e.Action));
+                if ((this.cw != null)) {
+                    this.cw(this, new dtExportDescrUnitRowChangeEvent(((dtExportDescrUnitRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dtExportDescrUnitRowDeleted != null)) {
-                    this.dtExportDescrUnitRowDeleted(this, new dtExportDescrUnitRowChangeEvent(((dtExportDescrUnitRow)(e.Row)), e.Action));
+                if ((this.cz != null)) {
+                    this.cz(this, new dtExportDescrUnitRowChangeEvent(((dtExportDescrUnitRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dtExportDescrUnitRowDeleting != null)) {
-                    this.dtExportDescrUnitRowDeleting(this, new dtExportDescrUnitRowChangeEvent(((dtExportDescrUnitRow)(e.Row)), e.Action));
+                if ((this.cy != null)) {
+                    this.cy(this, new dtExportDescrUnitRowChangeEvent(((dtExportDescrUnitRow)(e.Row)), e.Action));
                 }
             }
 
@@ -492,6 +492,56 @@ namespace DormeBex {
                 rowdtExportDescrAncillariesRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowdtExportDescrAncillariesRow);
                 return rowdtExportDescrAncillariesRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnAncillary = base.Columns["Ancillary"];
+                this.columnImage = base.Columns["Image"];
+                this.columnExcludedAncillaries = base.Columns["ExcludedAncillaries"];
+                this.columnExcludeCultures = base.Columns["ExcludeCultures"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnEffectsDescription = base.Columns["EffectsDescription"];
+                this.columnEffect = base.Columns["Effect"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnAncillary = new global::System.Data.DataColumn("Ancillary", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAncillary);
+                this.columnImage = new global::System.Data.DataColumn("Image", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImage);
+                this.columnExcludedAncillaries = new global::System.Data.DataColumn("ExcludedAncillaries", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExcludedAncillaries);
+                this.columnExcludeCultures = new global::System.Data.DataColumn("ExcludeCultures", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExcludeCultures);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnEffectsDescription = new global::System.Data.DataColumn("EffectsDescription", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEffectsDescription);
+                this.columnEffect = new global::System.Data.DataColumn("Effect", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEffect);
+                this.columnAncillary.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtExportDescrAncillariesRow NewdtExportDescrAncillariesRow() {
+                return ((dtExportDescrAncillariesRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new dtExportDescrAncillariesRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(dtExportDescrAncillariesRow);
             }
         }
     }

@@ -15,6 +15,144 @@ namespace DormeBex {
 	public partial class dsRTWTools : global::System.Data.DataSet {
         public partial class dtDescrSmFactionsRow : global::System.Data.DataRow {
             
+            private dtDescrSmFactionsDataTable tabledtDescrSmFactions;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal dtDescrSmFactionsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabledtDescrSmFactions = ((dtDescrSmFactionsDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string faction {
+                get {
+                    return ((string)(this[this.tabledtDescrSmFactions.factionColumn]));
+                }
+                set {
+                    this[this.tabledtDescrSmFactions.factionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string culture {
+                get {
+                    try {
+                        return ((string)(this[this.tabledtDescrSmFactions.cultureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'culture\' in table \'dtDescrSmFactions\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledtDescrSmFactions.cultureColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string symbol {
+                get {
+                    try {
+                        return ((string)(this[this.tabledtDescrSmFactions.symbolColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'symbol\' in table \'dtDescrSmFactions\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledtDescrSmFactions.symbolColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string rebel_symbol {
+                get {
+                    try {
+                        return ((string)(this[this.tabledtDescrSmFactions.rebel_symbolColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'rebel_symbol\' in table \'dtDescrSmFactions\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledtDescrSmFactions.rebel_symbolColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string primary_colour {
+                get {
+                    try {
+                        return ((string)(this[this.tabledtDescrSmFactions.primary_colourColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'primary_colour\' in table \'dtDescrSmFactions\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledtDescrSmFactions.primary_colourColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string secondary_colour {
+                get {
+                    try {
+                        return ((string)(this[this.tabledtDescrSmFactions.secondary_colourColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'secondary_colour\' in table \'dtDescrSmFactions\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledtDescrSmFactions.secondary_colourColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string loading_logo {
+                get {
+                    try {
+                        return ((string)(this[this.tabledtDescrSmFactions.loading_logoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'loading_logo\' in table \'dtDescrSmFactions\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledtDescrSmFactions.loading_logoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string standard_index {
+                get {
+                    try {
+                        return ((string)(this[this.tabledtDescrSmFactions.standard_indexColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'standard_index\' in table \'dtDescrSmFactions\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledtDescrSmFactions.standard_indexColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string logo_index {
+                get {
+                    try {
+                        return ((string)(this[this.tabledtDescrSmFactions.logo_indexColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'logo_index\' in table \'dtDescrSmFactions\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledtDescrSmFactions.logo_indexColumn] = value;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string small_logo_index {
                 get {

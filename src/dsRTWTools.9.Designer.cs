@@ -4,20 +4,10 @@ namespace DormeBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsRTWTools")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class dsRTWTools : global::System.Data.DataSet {
         
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class dtExportDescrUnitRow : global::System.Data.DataRow {
-            
-            private dtExportDescrUnitDataTable tabledtExportDescrUnit;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string sec_weapontype {

@@ -14,6 +14,89 @@ namespace DormeBex {
     public partial class dsRTWTools : DataSet {
         public partial class dtExportTraitsDataTable : DataTable, System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnTrait;
+            
+            private global::System.Data.DataColumn columnCharacters;
+            
+            private global::System.Data.DataColumn columnNoGoingBackLevel;
+            
+            private global::System.Data.DataColumn columnAntiTraits;
+            
+            private global::System.Data.DataColumn columnHidden;
+            
+            private dtExportTraitsRowChangeEventHandler l;
+            
+            private dtExportTraitsRowChangeEventHandler k;
+            
+            private dtExportTraitsRowChangeEventHandler m;
+            
+            private dtExportTraitsRowChangeEventHandler n;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtExportTraitsDataTable() {
+                this.TableName = "dtExportTraits";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal dtExportTraitsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TraitColumn {
+                get {
+                    return this.columnTrait;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CharactersColumn {
+                get {
+                    return this.columnCharacters;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoGoingBackLevelColumn {
+                get {
+                    return this.columnNoGoingBackLevel;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AntiTraitsColumn {
+                get {
+                    return this.columnAntiTraits;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HiddenColumn {
+                get {
+                    return this.columnHidden;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AdddtExportTraitsRow(dtExportTraitsRow row) {
+                this.Rows.Add(row);
+            }
+            
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public dtExportTraitsRow AdddtExportTraitsRow(string Trait, string Characters, string NoGoingBackLevel, string AntiTraits, bool Hidden) {
                 dtExportTraitsRow rowdtExportTraitsRow = ((dtExportTraitsRow)(this.NewRow()));
@@ -696,6 +779,11 @@ namespace DormeBex {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
                 return new dtExportTraitLevelEffectRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(dtExportTraitLevelEffectRow);
             }
         }
     }

@@ -1,0 +1,47 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace DormeBex.Tests
+{
+    /// <summary>Paths to the sample game files in tests/data, and a closer for message boxes.</summary>
+    internal static class Sample
+    {
+        public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../data"));
+        public static readonly string DataPath = Path.Combine(Root, "Data");
+        public static readonly string Campaign = Path.Combine(Root, "campaign");
+        public static readonly string DescrStrat = Path.Combine(Campaign, "descr_strat.txt");
+
+        /// <summary>Runs the action, closing every message box it opens; returns their texts.</summary>
+        public static string Closing(Action action)
+        {
+            string shown = "";
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        foreach (Control c in f.Controls)
+                        {
+                            shown += c.Text + "\n";
+                        }
+                        f.Close();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+            }
+            return shown;
+        }
+    }
+}
