@@ -1327,7 +1327,7 @@ namespace DormeBex
 								txt = txt.Trim();
 								string [] splitup = (txt.Split('\t'));
 								drVnV = dtVnV.NewdtExportVnVRow();
-								drVnV.TraitEnum = splitup[0];
+								drVnV.TraitEnum = splitup[0].Trim();
 								drVnV.Description = splitup[1];
 							}
 							else

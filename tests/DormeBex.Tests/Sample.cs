@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace DormeBex.Tests
@@ -23,9 +24,13 @@ namespace DormeBex.Tests
                 {
                     if (f.GetType().Name == "MessageBoxForm")
                     {
-                        foreach (Control c in f.Controls)
+                        // Mono's message box draws its text itself and keeps it in a private field.
+                        foreach (var field in f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
                         {
-                            shown += c.Text + "\n";
+                            if (field.FieldType == typeof(string))
+                            {
+                                shown += field.GetValue(f) + "\n";
+                            }
                         }
                         f.Close();
                         return;
