@@ -304,7 +304,7 @@ namespace DormeBex
             this.traitEditorToolStripMenuItem,
             this.ancillaryEditorToolStripMenuItem,
             this.factionEditorToolStripMenuItem});
-            this.modeToolStripMenuItem.Enabled = false;
+            this.modeToolStripMenuItem.Enabled = true;
             this.modeToolStripMenuItem.Name = "modeToolStripMenuItem";
             this.modeToolStripMenuItem.Size = new System.Drawing.Size(45, 20);
             this.modeToolStripMenuItem.Text = "Mode";
@@ -344,6 +344,7 @@ namespace DormeBex
             this.traitEditorToolStripMenuItem.Name = "traitEditorToolStripMenuItem";
             this.traitEditorToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.traitEditorToolStripMenuItem.Text = "Trait Editor";
+            this.traitEditorToolStripMenuItem.Click += new System.EventHandler(this.traitEditorToolStripMenuItem_Click);
             // 
             // ancillaryEditorToolStripMenuItem
             // 
@@ -645,7 +646,6 @@ namespace DormeBex
             this.dtGender.DataMember = "dtLookupCampaign";
             this.dtGender.DataSource = this.dsRTWTools1;
             this.dtGender.Filter = "vcKeyId = \'Gender\'";
-            this.dtGender.Sort = "vcData";
             // 
             // aliveDataGridViewCheckBoxColumn
             // 
@@ -682,7 +682,6 @@ namespace DormeBex
             this.bsCampaignFactions.DataMember = "dtCampaignFaction";
             this.bsCampaignFactions.DataSource = this.dsRTWTools1;
             this.bsCampaignFactions.Filter = "";
-            this.bsCampaignFactions.Sort = "FactionName";
             // 
             // childOfDataGridViewTextBoxColumn
             // 
@@ -699,7 +698,6 @@ namespace DormeBex
             // dtCampaignCharacterBindingSource
             // 
             this.dtCampaignCharacterBindingSource.DataSource = this.dtCampaignFactiondtCampaignCharacterBindingSource;
-            this.dtCampaignCharacterBindingSource.Sort = "FactionName, CharacterName";
             // 
             // dtCampaignFactiondtCampaignCharacterBindingSource
             // 
@@ -841,7 +839,6 @@ namespace DormeBex
             // 
             this.dtExportDescrBuildingsBindingSource.DataMember = "dtExportDescrBuildings";
             this.dtExportDescrBuildingsBindingSource.DataSource = this.dsRTWTools1;
-            this.dtExportDescrBuildingsBindingSource.Sort = "BuildingType";
             // 
             // label17
             // 
@@ -996,7 +993,6 @@ namespace DormeBex
             this.dtTownSize.DataMember = "dtLookupCampaign";
             this.dtTownSize.DataSource = this.dsRTWTools1;
             this.dtTownSize.Filter = "vcKeyId = \'TownSize\'";
-            this.dtTownSize.Sort = "vcData";
             // 
             // yearFoundedDataGridViewTextBoxColumn
             // 
@@ -1194,7 +1190,6 @@ namespace DormeBex
             this.dtPolitical1.DataMember = "dtLookupCampaign";
             this.dtPolitical1.DataSource = this.dsRTWTools1;
             this.dtPolitical1.Filter = "vcKeyId = \'Political1\'";
-            this.dtPolitical1.Sort = "vcData";
             // 
             // political2DataGridViewTextBoxColumn
             // 
@@ -1213,7 +1208,6 @@ namespace DormeBex
             this.dtPolitical2.DataMember = "dtLookupCampaign";
             this.dtPolitical2.DataSource = this.dsRTWTools1;
             this.dtPolitical2.Filter = "vcKeyId = \'Political2\'";
-            this.dtPolitical2.Sort = "vcData";
             // 
             // dinariDataGridViewTextBoxColumn
             // 
@@ -1552,7 +1546,6 @@ namespace DormeBex
             this.dtCharacterType.DataMember = "dtLookupCampaign";
             this.dtCharacterType.DataSource = this.dsRTWTools1;
             this.dtCharacterType.Filter = "vcKeyId = \'CharacterType\'";
-            this.dtCharacterType.Sort = "vcData";
             // 
             // dtDescrSmFactionsBindingSource
             // 
@@ -1616,6 +1609,16 @@ namespace DormeBex
             this.tabControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dtCharacterType)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dtDescrSmFactionsBindingSource)).EndInit();
+            // Mono's BindingSource refuses a sort until its list is bound, so the sorts follow
+            // EndInit. The characters' sort is left out: Mono cannot sort a list bound through a
+            // relation.
+            this.dtGender.Sort = "vcData";
+            this.bsCampaignFactions.Sort = "FactionName";
+            this.dtExportDescrBuildingsBindingSource.Sort = "BuildingType";
+            this.dtTownSize.Sort = "vcData";
+            this.dtPolitical1.Sort = "vcData";
+            this.dtPolitical2.Sort = "vcData";
+            this.dtCharacterType.Sort = "vcData";
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -343,6 +343,12 @@ namespace DormeBex
             f.ShowDialog();
         }
 
+        private void traitEditorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmTraitTriggers f = new frmTraitTriggers();
+            f.Show();
+        }
+
         private void launchImageViewToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmImage f = new frmImage(ref dsRTWTools1, sDescrStratLocation);

@@ -44,6 +44,7 @@ namespace DormeBex
             // dsRTWTools is passed by ref and filled in place. The bound grids pick up the rows
             // through their binding sources.
             cRTWTools.ReadFile_ExportDescrCharacterTraits(ref this.dsRTWTools, this.sDataPath);
+            cRTWTools.ReadFile_ExportVnVs(ref this.dsRTWTools, this.sDataPath);
         }
 
         /// <summary>
@@ -64,6 +65,17 @@ namespace DormeBex
 
         private void dgTrait_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmAbout f = new frmAbout();
+            f.ShowDialog();
         }
          
 
@@ -212,6 +224,7 @@ namespace DormeBex
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             this.exitToolStripMenuItem.Size = new System.Drawing.Size(103, 22);
             this.exitToolStripMenuItem.Text = "Exit";
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
 
             // 
             // helpToolStripMenuItem
@@ -228,6 +241,7 @@ namespace DormeBex
             this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
             this.aboutToolStripMenuItem.Size = new System.Drawing.Size(114, 22);
             this.aboutToolStripMenuItem.Text = "About";
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
             // 
             // tabPage3
             // 

@@ -3,6 +3,9 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 
+// WinForms and libgdiplus under Mono are not safe to use from several test threads at once.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace DormeBex.Tests
 {
     /// <summary>Paths to the sample game files in tests/data, and a closer for message boxes.</summary>

@@ -1,0 +1,161 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace DormeBex
+{
+    /// <summary>
+    /// Adds a character to a faction, or edits one in place. The traits, ancillaries and army
+    /// units are edited in the DataSet's working tables dtAddCharacter_Traits,
+    /// dtAddCharacter_Ancillary and dtAddCharacter_Army, and stored on OK.
+    /// </summary>
+    public partial class frmAddCharacter : Form
+    {
+        dsRTWTools dsRTW;
+        dsRTWTools.dtCampaignCharacterRow drCharacter = null;
+        String sFaction = "";
+
+        public frmAddCharacter(ref dsRTWTools dsRTW, String Faction, String DescrStratLocation)
+        {
+            InitializeComponent();
+            this.dsRTW = dsRTW;
+            sFaction = Faction;
+            this.Text = "Add Character to " + Faction;
+
+            foreach (dsRTWTools.dtLookupCampaignRow dr in dsRTW.dtLookupCampaign.Rows)
+            {
+                if (dr.vcKeyId == "CharacterType")
+                {
+                    cmbCharacterType.Items.Add(dr.vcData);
+                }
+                if (dr.vcKeyId == "Gender")
+                {
+                    cmbGender.Items.Add(dr.vcData);
+                }
+            }
+            foreach (dsRTWTools.dtDescrNamesRow dr in dsRTW.dtDescrNames.Rows)
+            {
+                if (dr.Faction == Faction && !cmbName.Items.Contains(dr.NameText))
+                {
+                    cmbName.Items.Add(dr.NameText);
+                }
+            }
+            foreach (dsRTWTools.dtExportTraitsRow dr in dsRTW.dtExportTraits.Rows)
+            {
+                colTrait.Items.Add(dr.Trait);
+            }
+            foreach (dsRTWTools.dtExportDescrAncillariesRow dr in dsRTW.dtExportDescrAncillaries.Rows)
+            {
+                colAncillary.Items.Add(dr.Ancillary);
+            }
+            foreach (dsRTWTools.dtExportDescrUnitRow dr in dsRTW.dtExportDescrUnit.Rows)
+            {
+                colUnitName.Items.Add(dr.type);
+            }
+
+            // The working lists start empty; Edit fills them from the character.
+            dsRTW.dtAddCharacter_Traits.Clear();
+            dsRTW.dtAddCharacter_Ancillary.Clear();
+            dsRTW.dtAddCharacter_Army.Clear();
+            dgTraits.DataSource = dsRTW.dtAddCharacter_Traits;
+            dgAncillaries.DataSource = dsRTW.dtAddCharacter_Ancillary;
+            dgArmy.DataSource = dsRTW.dtAddCharacter_Army;
+        }
+
+        public frmAddCharacter(ref dsRTWTools dsRTW, ref dsRTWTools.dtCampaignCharacterRow row, String Faction, String DescrStratLocation)
+            : this(ref dsRTW, Faction, DescrStratLocation)
+        {
+            drCharacter = row;
+            this.Text = "Edit Character " + row.CharacterName;
+            cmbName.Text = row.CharacterName;
+            txtSubFaction.Text = row.SubFaction;
+            numAge.Value = row.Age;
+            cmbCharacterType.SelectedItem = row.CharacterFamilyType;
+            txtX.Text = row.CoordX;
+            txtY.Text = row.CoordY;
+            cmbGender.SelectedItem = row.Gender;
+            chkAlive.Checked = row.Alive;
+            chkNeverALeader.Checked = row.NeverALeader;
+
+            foreach (dsRTWTools.dtCampaignCharacterTraitRow dr in row.GetdtCampaignCharacterTraitRows())
+            {
+                dsRTWTools.dtAddCharacter_TraitsRow drTrait = dsRTW.dtAddCharacter_Traits.NewdtAddCharacter_TraitsRow();
+                drTrait.Trait = dr.Trait;
+                drTrait[dsRTW.dtAddCharacter_Traits.ThresholdColumn] = dr[dsRTW.dtCampaignCharacterTrait.ThresholdColumn];
+                dsRTW.dtAddCharacter_Traits.AdddtAddCharacter_TraitsRow(drTrait);
+            }
+            foreach (dsRTWTools.dtCampaignCharacterAncillaryRow dr in row.GetdtCampaignCharacterAncillaryRows())
+            {
+                dsRTWTools.dtAddCharacter_AncillaryRow drAnc = dsRTW.dtAddCharacter_Ancillary.NewdtAddCharacter_AncillaryRow();
+                drAnc.Ancillary = dr.Ancillary;
+                dsRTW.dtAddCharacter_Ancillary.AdddtAddCharacter_AncillaryRow(drAnc);
+            }
+            foreach (dsRTWTools.dtCampaignCharacterArmyUnitRow dr in row.GetdtCampaignCharacterArmyUnitRows())
+            {
+                dsRTWTools.dtAddCharacter_ArmyRow drUnit = dsRTW.dtAddCharacter_Army.NewdtAddCharacter_ArmyRow();
+                drUnit.ItemArray = new object[] { null, dr["UnitName"], dr["Exp"], dr["Armour"], dr["WeaponLvl"] };
+                dsRTW.dtAddCharacter_Army.AdddtAddCharacter_ArmyRow(drUnit);
+            }
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            this.Validate();
+            dsRTWTools.dtCampaignCharacterRow row = drCharacter;
+            if (row == null)
+            {
+                row = dsRTW.dtCampaignCharacter.NewdtCampaignCharacterRow();
+                row.FactionName = sFaction;
+            }
+            row.CharacterName = cmbName.Text.Trim();
+            row.SubFaction = txtSubFaction.Text.Trim();
+            row.Age = Convert.ToInt32(numAge.Value);
+            row.CharacterFamilyType = cmbCharacterType.Text;
+            row.CoordX = txtX.Text.Trim();
+            row.CoordY = txtY.Text.Trim();
+            row.Gender = cmbGender.Text;
+            row.Alive = chkAlive.Checked;
+            row.NeverALeader = chkNeverALeader.Checked;
+            if (drCharacter == null)
+            {
+                dsRTW.dtCampaignCharacter.AdddtCampaignCharacterRow(row);
+            }
+
+            // The character's lists are replaced by the working lists.
+            cRTWTools.Character_RemoveTraits(ref dsRTW, ref row);
+            cRTWTools.Character_RemoveAncillaries(ref dsRTW, ref row);
+            cRTWTools.Character_RemoveArmies(ref dsRTW, ref row);
+            foreach (dsRTWTools.dtAddCharacter_TraitsRow dr in dsRTW.dtAddCharacter_Traits.Select())
+            {
+                dsRTWTools.dtCampaignCharacterTraitRow drTrait = dsRTW.dtCampaignCharacterTrait.NewdtCampaignCharacterTraitRow();
+                drTrait.CharacterId = row.CharacterId;
+                drTrait.Trait = dr.Trait;
+                drTrait[dsRTW.dtCampaignCharacterTrait.ThresholdColumn] = dr[dsRTW.dtAddCharacter_Traits.ThresholdColumn];
+                dsRTW.dtCampaignCharacterTrait.AdddtCampaignCharacterTraitRow(drTrait);
+            }
+            foreach (dsRTWTools.dtAddCharacter_AncillaryRow dr in dsRTW.dtAddCharacter_Ancillary.Select())
+            {
+                dsRTWTools.dtCampaignCharacterAncillaryRow drAnc = dsRTW.dtCampaignCharacterAncillary.NewdtCampaignCharacterAncillaryRow();
+                drAnc.CharacterId = row.CharacterId;
+                drAnc.Ancillary = dr.Ancillary;
+                dsRTW.dtCampaignCharacterAncillary.AdddtCampaignCharacterAncillaryRow(drAnc);
+            }
+            foreach (dsRTWTools.dtAddCharacter_ArmyRow dr in dsRTW.dtAddCharacter_Army.Select())
+            {
+                dsRTWTools.dtCampaignCharacterArmyUnitRow drUnit = dsRTW.dtCampaignCharacterArmyUnit.NewdtCampaignCharacterArmyUnitRow();
+                drUnit.ItemArray = new object[] { null, row.CharacterId, dr["UnitName"], dr["Exp"], dr["Armour"], dr["WeaponLvl"] };
+                dsRTW.dtCampaignCharacterArmyUnit.AdddtCampaignCharacterArmyUnitRow(drUnit);
+            }
+            // The MarriedTo and ChildOf lists then know the character.
+            cRTWTools.GenerateEnumTables(ref dsRTW);
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
+        }
+    }
+}
