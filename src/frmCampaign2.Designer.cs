@@ -171,42 +171,24 @@ namespace DormeBex
             this.dtDescrSmFactionsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.menuStrip2.SuspendLayout();
             this.tabDiplomacy.SuspendLayout();
+            // The BindingSources are left out of BeginInit and EndInit: under Mono a BindingSource
+            // set up during its initialisation drops a relation DataMember, and refuses a Sort.
             ((System.ComponentModel.ISupportInitialize)(this.dgFactionRelationships)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignFactionRelationshipsBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsRTWTools1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgCoreAttitudes)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignCoreAttitudeBindingSource)).BeginInit();
             this.tabCharacters.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgCampaignCharacters)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtGender)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignFactiondtCampaignCharacterNameEnumsBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsCampaignFactions)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignCharacterBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignFactiondtCampaignCharacterBindingSource)).BeginInit();
             this.tabSettlements.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dtExportDescrBuildingsdtExportDescrBuildingsLevelsBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtExportDescrBuildingsBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgSettlementBuildings)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignSettlementsdtCampaignSettlementBuildingsBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignFactionsdtCampaignSettlementsBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgCampaignSettlements)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtTownSize)).BeginInit();
             this.tabFactions.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgCampaignFactions)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtPlayability)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtPolitical1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtPolitical2)).BeginInit();
             this.tabResources.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgLandmark)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignLandmarkBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgResources)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignResourceBindingSource)).BeginInit();
             this.tabCampaign.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dtDescrStratBindingSource)).BeginInit();
             this.groupBox1.SuspendLayout();
             this.tabControl1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCharacterType)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtDescrSmFactionsBindingSource)).BeginInit();
             this.SuspendLayout();
             // 
             // menuStrip2
@@ -344,6 +326,7 @@ namespace DormeBex
             this.traitEditorToolStripMenuItem.Name = "traitEditorToolStripMenuItem";
             this.traitEditorToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.traitEditorToolStripMenuItem.Text = "Trait Editor";
+            this.traitEditorToolStripMenuItem.Click += new System.EventHandler(this.traitEditorToolStripMenuItem_Click);
             this.traitEditorToolStripMenuItem.Click += new System.EventHandler(this.traitEditorToolStripMenuItem_Click);
             // 
             // ancillaryEditorToolStripMenuItem
@@ -1443,7 +1426,7 @@ namespace DormeBex
             // chkOptionsBi
             // 
             this.chkOptionsBi.AutoSize = true;
-            this.chkOptionsBi.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.dtDescrStratBindingSource, "OptionsBI", true));
+            this.chkOptionsBi.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.dtDescrStratBindingSource, "OptionsBI", true));
             this.chkOptionsBi.Location = new System.Drawing.Point(6, 19);
             this.chkOptionsBi.Name = "chkOptionsBi";
             this.chkOptionsBi.Size = new System.Drawing.Size(110, 17);
@@ -1568,47 +1551,27 @@ namespace DormeBex
             this.tabDiplomacy.ResumeLayout(false);
             this.tabDiplomacy.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgFactionRelationships)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignFactionRelationshipsBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsRTWTools1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgCoreAttitudes)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignCoreAttitudeBindingSource)).EndInit();
             this.tabCharacters.ResumeLayout(false);
             this.tabCharacters.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgCampaignCharacters)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtGender)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignFactiondtCampaignCharacterNameEnumsBindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsCampaignFactions)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignCharacterBindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignFactiondtCampaignCharacterBindingSource)).EndInit();
             this.tabSettlements.ResumeLayout(false);
             this.tabSettlements.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dtExportDescrBuildingsdtExportDescrBuildingsLevelsBindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtExportDescrBuildingsBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgSettlementBuildings)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignSettlementsdtCampaignSettlementBuildingsBindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignFactionsdtCampaignSettlementsBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgCampaignSettlements)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtTownSize)).EndInit();
             this.tabFactions.ResumeLayout(false);
             this.tabFactions.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgCampaignFactions)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtPlayability)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtPolitical1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtPolitical2)).EndInit();
             this.tabResources.ResumeLayout(false);
             this.tabResources.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgLandmark)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignLandmarkBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgResources)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtCampaignResourceBindingSource)).EndInit();
             this.tabCampaign.ResumeLayout(false);
             this.tabCampaign.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dtDescrStratBindingSource)).EndInit();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.tabControl1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.dtCharacterType)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtDescrSmFactionsBindingSource)).EndInit();
             // Mono's BindingSource refuses a sort until its list is bound, so the sorts follow
             // EndInit. The characters' sort is left out: Mono cannot sort a list bound through a
             // relation.

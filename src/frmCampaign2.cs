@@ -52,6 +52,18 @@ namespace DormeBex
             dgSettlementBuildings.Columns[0].Visible = false;
         }
 
+        // Under Mono the lists bound through a sorted parent's relations, and the combo boxes on
+        // it, keep following the first row that a load added, and simple bindings miss values set
+        // after their row was added. Moving the sorted parents brings them back to the current row.
+        private void RefreshBindings()
+        {
+            bsCampaignFactions.MoveLast();
+            bsCampaignFactions.MoveFirst();
+            dtExportDescrBuildingsBindingSource.MoveLast();
+            dtExportDescrBuildingsBindingSource.MoveFirst();
+            dtDescrStratBindingSource.ResetBindings(false);
+        }
+
         private void newToolStripMenuItem_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
@@ -72,6 +84,7 @@ namespace DormeBex
                 // The count is shown next to the "of 21 max entries" label on the Factions tab.
                 lbFactionCount.Text = dsRTWTools1.dtCampaignFaction.Rows.Count.ToString();
                 GetUnassignedRegions();
+                RefreshBindings();
             }
         }
 
@@ -119,6 +132,7 @@ namespace DormeBex
                 cRTWTools.ReadFile_DescrStrat(ref dsRTWTools1, openFileDialog1.FileName);
                 lbFactionCount.Text = dsRTWTools1.dtCampaignFaction.Rows.Count.ToString();
                 GetUnassignedRegions();
+                RefreshBindings();
                 // Column 0 of the character grid is CharacterId, which the edit and delete
                 // handlers read back from the selected row.
                 HideIdColumns();
@@ -196,6 +210,7 @@ namespace DormeBex
                 {
                     dsRTWTools1.ReadXml(reader);
                 }
+                RefreshBindings();
             }
             // This runs even when the dialog is cancelled, which just refreshes the region list
             // from the current settlements.

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace DormeBex.Tests
 {
-    /// <summary>Paths to the sample game files in tests/data, and a closer for message boxes.</summary>
+    /// <summary>Paths to the sample game files in tests/data, and a hand for the program's dialogs.</summary>
     internal static class Sample
     {
         public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../data"));
@@ -16,8 +16,11 @@ namespace DormeBex.Tests
         public static readonly string Campaign = Path.Combine(Root, "campaign");
         public static readonly string DescrStrat = Path.Combine(Campaign, "descr_strat.txt");
 
-        /// <summary>Runs the action, closing every message box it opens; returns their texts.</summary>
-        public static string Closing(Action action)
+        /// <summary>
+        /// Runs the action. Every message box it opens is closed and its text returned; a file or
+        /// folder dialog is answered with the given file name (or its preselected folder) and OK.
+        /// </summary>
+        public static string Closing(Action action, string fileName = null)
         {
             string shown = "";
             Timer timer = new Timer { Interval = 50 };
@@ -37,6 +40,24 @@ namespace DormeBex.Tests
                         }
                         f.Close();
                         return;
+                    }
+                    if (f.GetType().Name == "DialogForm")
+                    {
+                        foreach (Control c in f.Controls)
+                        {
+                            if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown && fileName != null)
+                            {
+                                c.Text = fileName;
+                            }
+                        }
+                        foreach (Control c in f.Controls)
+                        {
+                            if (c is Button && (c.Text == "Open" || c.Text == "Save" || c.Text == "OK"))
+                            {
+                                ((Button)c).PerformClick();
+                                return;
+                            }
+                        }
                     }
                 }
             };
