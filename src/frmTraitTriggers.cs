@@ -45,6 +45,21 @@ namespace DormeBex
             // through their binding sources.
             cRTWTools.ReadFile_ExportDescrCharacterTraits(ref this.dsRTWTools, this.sDataPath);
             cRTWTools.ReadFile_ExportVnVs(ref this.dsRTWTools, this.sDataPath);
+
+            // Under Mono a BindingSource drops a DataMember that its parent does not offer yet
+            // while InitializeComponent runs, and a relation's list does not follow rows added
+            // later; so the members are set again, parents first, once the files are read.
+            string[] members = { "dtExportTraits", "dtExportTraits_dtExportTraitLevels", "dtExportTraitLevels_dtExportTraitLevelEffect",
+                "dtExportTraitLevels_dtExportVnV_Description", "dtExportTraitLevels_dtExportVnV_EffectsDescr", "dtExportTraitLevels_dtExportVnV_GainMsg",
+                "dtExportTraitLevels_dtExportVnV_Epithet", "dtExportTraits_Triggers_dtExportTraits_TriggerConditions", "dtExportTraits_Triggers_dtExportTraits_TriggerAffects" };
+            BindingSource[] sources = { dtExportTraitsBindingSource, dtExportTraitsdtExportTraitLevelsBindingSource, dtExportTraitLevelsdtExportTraitLevelEffectBindingSource,
+                dtExportTraitLevelsdtExportVnVDescriptionBindingSource, dtExportTraitLevelsdtExportVnVEffectsDescrBindingSource, dtExportTraitLevelsdtExportVnVGainMsgBindingSource,
+                dtExportTraitLevelsdtExportVnVEpithetBindingSource, dtExportTraitsTriggersdtExportTraitsTriggerConditionsBindingSource, dtExportTraitsTriggersdtExportTraitsTriggerAffectsBindingSource };
+            for (int i = 0; i < sources.Length; i++)
+            {
+                sources[i].DataMember = "";
+                sources[i].DataMember = members[i];
+            }
         }
 
         /// <summary>

@@ -1,0 +1,53 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DormeBex.Tests
+{
+    /// <summary>The trait editor, opened on the sample data folder.</summary>
+    public class TraitEditorTests
+    {
+        internal static frmTraitTriggers TraitEditor()
+        {
+            MainWindowTests.MainWindow(Sample.DataPath).Close();
+            frmTraitTriggers editor = new frmTraitTriggers();
+            editor.Show();
+            Application.DoEvents();
+            return editor;
+        }
+
+        [Fact]
+        public void LevelTextsComeFromExportVnVs()
+        {
+            using (frmTraitTriggers editor = TraitEditor())
+            {
+                Assert.Equal("GoodCommander1_desc", WindowTests.Get<TextBox>(editor, "txtDescription").Text);
+                Assert.Equal("A competent commander.", WindowTests.Get<TextBox>(editor, "txtDescriptionDetail").Text);
+                Assert.Equal("+1 Command", WindowTests.Get<TextBox>(editor, "txtEffectsDescriptionDetail").Text);
+                Assert.Equal("the Able", WindowTests.Get<TextBox>(editor, "txtEpithetDetail").Text);
+                Assert.Equal(2, WindowTests.Get<BindingSource>(editor, "dtExportTraitsdtExportTraitLevelsBindingSource").Count);
+            }
+        }
+
+        [Fact]
+        public void TriggerShowsItsConditionsAndAffects()
+        {
+            using (frmTraitTriggers editor = TraitEditor())
+            {
+                var conditions = WindowTests.Get<BindingSource>(editor, "dtExportTraitsTriggersdtExportTraitsTriggerConditionsBindingSource");
+                Assert.Equal(new object[] { "WonBattle", "IsGeneral", "Attribute", "BattleOdds" }, conditions.Cast<System.Data.DataRowView>().Select(r => r["CheckType"]));
+                var affects = WindowTests.Get<BindingSource>(editor, "dtExportTraitsTriggersdtExportTraitsTriggerAffectsBindingSource");
+                Assert.Equal("GoodCommander", affects.Cast<System.Data.DataRowView>().Single()["Affects"]);
+                Assert.Equal(4, WindowTests.Get<DataGridView>(editor, "dgConditions").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            }
+        }
+
+        [Fact]
+        public void ExitClosesTheEditor()
+        {
+            frmTraitTriggers editor = TraitEditor();
+            MainWindowTests.Click(editor, "exitToolStripMenuItem");
+            Assert.True(editor.IsDisposed || !editor.Visible);
+        }
+    }
+}
