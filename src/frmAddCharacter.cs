@@ -121,11 +121,14 @@ namespace DormeBex
                 dsRTW.dtCampaignCharacter.AdddtCampaignCharacterRow(row);
             }
 
-            // The character's lists are replaced by the working lists.
+            // The character's lists are replaced by the working lists, in the order they hold.
+            dsRTW.dtAddCharacter_Traits.AcceptChanges();
+            dsRTW.dtAddCharacter_Ancillary.AcceptChanges();
+            dsRTW.dtAddCharacter_Army.AcceptChanges();
             cRTWTools.Character_RemoveTraits(ref dsRTW, ref row);
             cRTWTools.Character_RemoveAncillaries(ref dsRTW, ref row);
             cRTWTools.Character_RemoveArmies(ref dsRTW, ref row);
-            foreach (dsRTWTools.dtAddCharacter_TraitsRow dr in dsRTW.dtAddCharacter_Traits.Select())
+            foreach (dsRTWTools.dtAddCharacter_TraitsRow dr in dsRTW.dtAddCharacter_Traits.Rows)
             {
                 dsRTWTools.dtCampaignCharacterTraitRow drTrait = dsRTW.dtCampaignCharacterTrait.NewdtCampaignCharacterTraitRow();
                 drTrait.CharacterId = row.CharacterId;
@@ -133,14 +136,14 @@ namespace DormeBex
                 drTrait[dsRTW.dtCampaignCharacterTrait.ThresholdColumn] = dr[dsRTW.dtAddCharacter_Traits.ThresholdColumn];
                 dsRTW.dtCampaignCharacterTrait.AdddtCampaignCharacterTraitRow(drTrait);
             }
-            foreach (dsRTWTools.dtAddCharacter_AncillaryRow dr in dsRTW.dtAddCharacter_Ancillary.Select())
+            foreach (dsRTWTools.dtAddCharacter_AncillaryRow dr in dsRTW.dtAddCharacter_Ancillary.Rows)
             {
                 dsRTWTools.dtCampaignCharacterAncillaryRow drAnc = dsRTW.dtCampaignCharacterAncillary.NewdtCampaignCharacterAncillaryRow();
                 drAnc.CharacterId = row.CharacterId;
                 drAnc.Ancillary = dr.Ancillary;
                 dsRTW.dtCampaignCharacterAncillary.AdddtCampaignCharacterAncillaryRow(drAnc);
             }
-            foreach (dsRTWTools.dtAddCharacter_ArmyRow dr in dsRTW.dtAddCharacter_Army.Select())
+            foreach (dsRTWTools.dtAddCharacter_ArmyRow dr in dsRTW.dtAddCharacter_Army.Rows)
             {
                 dsRTWTools.dtCampaignCharacterArmyUnitRow drUnit = dsRTW.dtCampaignCharacterArmyUnit.NewdtCampaignCharacterArmyUnitRow();
                 drUnit.ItemArray = new object[] { null, row.CharacterId, dr["UnitName"], dr["Exp"], dr["Armour"], dr["WeaponLvl"] };

@@ -22,14 +22,14 @@ namespace DormeBex.Tests
             return main;
         }
 
-        internal static string Click(Form form, string name, string fileName = null)
+        internal static string Click(Form form, string name, string fileName = null, Action<Form> answer = null)
         {
             object item = form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
             return Sample.Closing(() =>
             {
                 if (item is ToolStripItem) ((ToolStripItem)item).PerformClick(); else ((Button)item).PerformClick();
                 Application.DoEvents();
-            }, fileName);
+            }, fileName, answer);
         }
 
         internal static frmCampaign2 Loaded()
@@ -50,12 +50,6 @@ namespace DormeBex.Tests
                 Assert.Equal("3", WindowTests.Get<Label>(main, "lbFactionCount").Text);
                 Assert.Equal(new object[] { "Gallia" }, WindowTests.Get<ComboBox>(main, "cmbAvailableRegions").Items.Cast<object>());
                 Assert.False(WindowTests.Get<DataGridView>(main, "dgCampaignCharacters").Columns[0].Visible);
-                main.Refresh();
-                using (var bmp = new System.Drawing.Bitmap(main.Width, main.Height))
-                {
-                    main.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, main.Width, main.Height));
-                    bmp.Save("/tmp/main.png");
-                }
             }
         }
     }

@@ -18,9 +18,10 @@ namespace DormeBex.Tests
 
         /// <summary>
         /// Runs the action. Every message box it opens is closed and its text returned; a file or
-        /// folder dialog is answered with the given file name (or its preselected folder) and OK.
+        /// folder dialog is answered with the given file name (or its preselected folder) and OK;
+        /// the first other dialog of the program's own is handed to answer.
         /// </summary>
-        public static string Closing(Action action, string fileName = null)
+        public static string Closing(Action action, string fileName = null, Action<Form> answer = null)
         {
             string shown = "";
             Timer timer = new Timer { Interval = 50 };
@@ -39,6 +40,13 @@ namespace DormeBex.Tests
                             }
                         }
                         f.Close();
+                        return;
+                    }
+                    if (answer != null && f.Modal && f.GetType().Assembly == typeof(frmCampaign2).Assembly)
+                    {
+                        Action<Form> a = answer;
+                        answer = null;
+                        a(f);
                         return;
                     }
                     if (f.GetType().Name == "DialogForm")
