@@ -171,8 +171,9 @@ namespace DormeBex
             this.dtDescrSmFactionsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.menuStrip2.SuspendLayout();
             this.tabDiplomacy.SuspendLayout();
-            // The BindingSources are left out of BeginInit and EndInit: under Mono a BindingSource
-            // set up during its initialisation drops a relation DataMember, and refuses a Sort.
+            // The BindingSources are left out of BeginInit and EndInit, and each is set up before
+            // those bound through its relations: under Mono a BindingSource set up during its
+            // initialisation, or before its parent, drops a relation DataMember and refuses a Sort.
             ((System.ComponentModel.ISupportInitialize)(this.dgFactionRelationships)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsRTWTools1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgCoreAttitudes)).BeginInit();
@@ -654,17 +655,17 @@ namespace DormeBex
             this.marriedToDataGridViewTextBoxColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.marriedToDataGridViewTextBoxColumn.ValueMember = "CharacterId";
             // 
-            // dtCampaignFactiondtCampaignCharacterNameEnumsBindingSource
-            // 
-            this.dtCampaignFactiondtCampaignCharacterNameEnumsBindingSource.DataMember = "dtCampaignFaction_dtCampaignCharacterNameEnums";
-            this.dtCampaignFactiondtCampaignCharacterNameEnumsBindingSource.DataSource = this.bsCampaignFactions;
-            // 
             // bsCampaignFactions
             // 
             this.bsCampaignFactions.AllowNew = true;
             this.bsCampaignFactions.DataMember = "dtCampaignFaction";
             this.bsCampaignFactions.DataSource = this.dsRTWTools1;
             this.bsCampaignFactions.Filter = "";
+            // 
+            // dtCampaignFactiondtCampaignCharacterNameEnumsBindingSource
+            // 
+            this.dtCampaignFactiondtCampaignCharacterNameEnumsBindingSource.DataMember = "dtCampaignFaction_dtCampaignCharacterNameEnums";
+            this.dtCampaignFactiondtCampaignCharacterNameEnumsBindingSource.DataSource = this.bsCampaignFactions;
             // 
             // childOfDataGridViewTextBoxColumn
             // 
@@ -813,15 +814,15 @@ namespace DormeBex
             this.cmbBuildingLevelAdd.TabIndex = 15;
             this.cmbBuildingLevelAdd.ValueMember = "BuildingLevel";
             // 
-            // dtExportDescrBuildingsdtExportDescrBuildingsLevelsBindingSource
-            // 
-            this.dtExportDescrBuildingsdtExportDescrBuildingsLevelsBindingSource.DataMember = "dtExportDescrBuildings_dtExportDescrBuildings_Levels";
-            this.dtExportDescrBuildingsdtExportDescrBuildingsLevelsBindingSource.DataSource = this.dtExportDescrBuildingsBindingSource;
-            // 
             // dtExportDescrBuildingsBindingSource
             // 
             this.dtExportDescrBuildingsBindingSource.DataMember = "dtExportDescrBuildings";
             this.dtExportDescrBuildingsBindingSource.DataSource = this.dsRTWTools1;
+            // 
+            // dtExportDescrBuildingsdtExportDescrBuildingsLevelsBindingSource
+            // 
+            this.dtExportDescrBuildingsdtExportDescrBuildingsLevelsBindingSource.DataMember = "dtExportDescrBuildings_dtExportDescrBuildings_Levels";
+            this.dtExportDescrBuildingsdtExportDescrBuildingsLevelsBindingSource.DataSource = this.dtExportDescrBuildingsBindingSource;
             // 
             // label17
             // 
@@ -916,15 +917,15 @@ namespace DormeBex
             this.buildingLevelDataGridViewTextBoxColumn.Name = "buildingLevelDataGridViewTextBoxColumn";
             this.buildingLevelDataGridViewTextBoxColumn.ReadOnly = true;
             // 
-            // dtCampaignSettlementsdtCampaignSettlementBuildingsBindingSource
-            // 
-            this.dtCampaignSettlementsdtCampaignSettlementBuildingsBindingSource.DataMember = "dtCampaignSettlements_dtCampaignSettlementBuildings";
-            this.dtCampaignSettlementsdtCampaignSettlementBuildingsBindingSource.DataSource = this.dtCampaignFactionsdtCampaignSettlementsBindingSource;
-            // 
             // dtCampaignFactionsdtCampaignSettlementsBindingSource
             // 
             this.dtCampaignFactionsdtCampaignSettlementsBindingSource.DataMember = "dtCampaignFactions_dtCampaignSettlements";
             this.dtCampaignFactionsdtCampaignSettlementsBindingSource.DataSource = this.bsCampaignFactions;
+            // 
+            // dtCampaignSettlementsdtCampaignSettlementBuildingsBindingSource
+            // 
+            this.dtCampaignSettlementsdtCampaignSettlementBuildingsBindingSource.DataMember = "dtCampaignSettlements_dtCampaignSettlementBuildings";
+            this.dtCampaignSettlementsdtCampaignSettlementBuildingsBindingSource.DataSource = this.dtCampaignFactionsdtCampaignSettlementsBindingSource;
             // 
             // dgCampaignSettlements
             // 

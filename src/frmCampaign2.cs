@@ -54,13 +54,19 @@ namespace DormeBex
 
         // Under Mono the lists bound through a sorted parent's relations, and the combo boxes on
         // it, keep following the first row that a load added, and simple bindings miss values set
-        // after their row was added. Moving the sorted parents brings them back to the current row.
+        // after their row was added; moving the sorted parents brings them back to the current row.
+        // The buildings are bound through the settlements' relation, which the settlements' list
+        // offers only once a campaign is there: Mono drops it at the start, so it is set again,
+        // after the moves, which it would not follow.
         private void RefreshBindings()
         {
+            dtCampaignSettlementsdtCampaignSettlementBuildingsBindingSource.DataMember = "";
+            bsCampaignFactions.ResetBindings(false);
             bsCampaignFactions.MoveLast();
             bsCampaignFactions.MoveFirst();
             dtExportDescrBuildingsBindingSource.MoveLast();
             dtExportDescrBuildingsBindingSource.MoveFirst();
+            dtCampaignSettlementsdtCampaignSettlementBuildingsBindingSource.DataMember = "dtCampaignSettlements_dtCampaignSettlementBuildings";
             dtDescrStratBindingSource.ResetBindings(false);
         }
 
@@ -206,6 +212,8 @@ namespace DormeBex
                 // fetches external entities or expands DTD declarations.
                 readerSettings.DtdProcessing = DtdProcessing.Prohibit;
                 readerSettings.XmlResolver = null;
+                // Empty from previous campaign
+                dsRTWTools1.Clear();
                 using (XmlReader reader = XmlReader.Create(openFileDialog1.FileName, readerSettings))
                 {
                     dsRTWTools1.ReadXml(reader);

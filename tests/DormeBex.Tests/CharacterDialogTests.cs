@@ -68,8 +68,7 @@ namespace DormeBex.Tests
         {
             using (frmCampaign2 main = OnFaction("romans_julii"))
             {
-                DataGridView grid = Get<DataGridView>(main, "dgCampaignCharacters");
-                grid.Rows.Cast<DataGridViewRow>().Single(r => "Flavius".Equals(r.Cells[1].Value)).Selected = true;
+                MainWindowTests.Choose(Get<DataGridView>(main, "dgCampaignCharacters"), 1, "Flavius");
                 MainWindowTests.Click(main, "btnChar_Edit", answer: f =>
                 {
                     dsRTWTools ds = Get<dsRTWTools>(f, "dsRTW");
