@@ -328,7 +328,6 @@ namespace DormeBex
             this.traitEditorToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.traitEditorToolStripMenuItem.Text = "Trait Editor";
             this.traitEditorToolStripMenuItem.Click += new System.EventHandler(this.traitEditorToolStripMenuItem_Click);
-            this.traitEditorToolStripMenuItem.Click += new System.EventHandler(this.traitEditorToolStripMenuItem_Click);
             // 
             // ancillaryEditorToolStripMenuItem
             // 

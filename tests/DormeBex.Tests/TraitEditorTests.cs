@@ -7,12 +7,13 @@ namespace DormeBex.Tests
     /// <summary>The trait editor, opened on the sample data folder.</summary>
     public class TraitEditorTests
     {
+        /// <summary>Opens the trait editor from the main window's Mode menu.</summary>
         internal static frmTraitTriggers TraitEditor()
         {
-            MainWindowTests.MainWindow(Sample.DataPath).Close();
-            frmTraitTriggers editor = new frmTraitTriggers();
-            editor.Show();
-            Application.DoEvents();
+            frmCampaign2 main = MainWindowTests.MainWindow(Sample.DataPath);
+            MainWindowTests.Click(main, "traitEditorToolStripMenuItem");
+            frmTraitTriggers editor = Application.OpenForms.OfType<frmTraitTriggers>().Single();
+            main.Close();
             return editor;
         }
 
