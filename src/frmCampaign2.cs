@@ -16,7 +16,9 @@ namespace DormeBex
         {
             InitializeComponent();
             Configuration appConfig = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None);
-            int appSetCount = System.Configuration.ConfigurationManager.AppSettings.Count;
+            // Counted in the file just opened: under Mono ConfigurationManager.AppSettings keeps
+            // what it read at start, so later windows would take a first run for a second one.
+            int appSetCount = appConfig.AppSettings.Settings.Count;
             // With no appSettings at all, this is a first run: write default settings and save
             // them to the exe's config file.
             if (appSetCount < 1)

@@ -24,10 +24,11 @@ namespace DormeBex
 
             // Get the settings for the tool
             System.Configuration.Configuration objConfig = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None);
-            // This counts settings already loaded by ConfigurationManager. Defaults are written
-            // only when there are no settings at all. If other settings exist but DataFilesPath
-            // does not, the indexer below returns null.
-            int SettingsCount = System.Configuration.ConfigurationManager.AppSettings.Count;
+            // This counts the settings in the file just opened (under Mono ConfigurationManager
+            // keeps what it read at start). Defaults are written only when there are no settings
+            // at all. If other settings exist but DataFilesPath does not, the indexer below
+            // returns null.
+            int SettingsCount = objConfig.AppSettings.Settings.Count;
             if (SettingsCount < 1)
             {
                 objConfig.AppSettings.Settings.Add("DataFilesPath", @"D:\Activision\Rome - Total War\Data");
