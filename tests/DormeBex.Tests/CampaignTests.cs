@@ -93,6 +93,17 @@ namespace DormeBex.Tests
         }
 
         [Fact]
+        public void CampaignWithoutSpawnValuesIsWritten()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "dormebex_no_spawn.txt");
+            File.WriteAllLines(path, File.ReadAllLines(Sample.DescrStrat).Where(l => !l.Contains("spawn_value")));
+            dsRTWTools ds = Load(path);
+            string generated = Sample.Closing(() => cRTWTools.WriteDescrStrat(ref ds, path, "imperial_campaign"));
+            Assert.Contains("Finished Generating", generated);
+            Assert.DoesNotContain("spawn_value", File.ReadAllText(path));
+        }
+
+        [Fact]
         public void SettlementBeforeAnyFactionIsReportedWithItsLineNumber()
         {
             string path = Path.Combine(Path.GetTempPath(), "dormebex_bad_descr_strat.txt");
@@ -102,6 +113,7 @@ namespace DormeBex.Tests
             Assert.Contains("Attempting to read settlement without faction. Line Number 5", shown);
             Assert.Equal(0, ds.dtCampaignSettlement.Rows.Count);
             Assert.Equal(1, ds.dtCampaignFaction.Rows.Count);
+
         }
     }
 }
