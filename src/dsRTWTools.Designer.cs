@@ -1013,11 +1013,6 @@ namespace DormeBex {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddDataTable1Row(DataTable1Row row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnColumn1 = base.Columns["Column1"];
                 this.columnColumn2 = base.Columns["Column2"];
@@ -1050,11 +1045,6 @@ namespace DormeBex {
                 base.Columns.Add(this.columnColumn8);
                 this.columnColumn9 = new global::System.Data.DataColumn("Column9", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnColumn9);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DataTable1Row NewDataTable1Row() {
-                return ((DataTable1Row)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1109,11 +1099,6 @@ namespace DormeBex {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AdddtAddCharacter_AncillaryRow(dtAddCharacter_AncillaryRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAncillary = base.Columns["Ancillary"];
             }
@@ -1124,11 +1109,6 @@ namespace DormeBex {
                 base.Columns.Add(this.columnAncillary);
                 this.columnAncillary.AllowDBNull = false;
                 this.columnAncillary.DefaultValue = ((string)(""));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public dtAddCharacter_AncillaryRow NewdtAddCharacter_AncillaryRow() {
-                return ((dtAddCharacter_AncillaryRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1219,11 +1199,6 @@ namespace DormeBex {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AdddtAddCharacter_ArmyRow(dtAddCharacter_ArmyRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnArmyUnitId = base.Columns["ArmyUnitId"];
                 this.columnUnitName = base.Columns["UnitName"];
@@ -1246,11 +1221,6 @@ namespace DormeBex {
                 base.Columns.Add(this.columnWeaponLvl);
                 this.columnArmyUnitId.AutoIncrement = true;
                 this.columnArmyUnitId.AllowDBNull = false;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public dtAddCharacter_ArmyRow NewdtAddCharacter_ArmyRow() {
-                return ((dtAddCharacter_ArmyRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1314,11 +1284,6 @@ namespace DormeBex {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AdddtAddCharacter_TraitsRow(dtAddCharacter_TraitsRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnTrait = base.Columns["Trait"];
                 this.columnThreshold = base.Columns["Threshold"];
@@ -1332,11 +1297,6 @@ namespace DormeBex {
                 base.Columns.Add(this.columnThreshold);
                 this.columnTrait.AllowDBNull = false;
                 this.columnTrait.DefaultValue = ((string)(""));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public dtAddCharacter_TraitsRow NewdtAddCharacter_TraitsRow() {
-                return ((dtAddCharacter_TraitsRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2969,11 +2929,6 @@ namespace DormeBex {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AdddtCheckTypeRow(dtCheckTypeRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCheckType = base.Columns["CheckType"];
             }
@@ -2985,11 +2940,6 @@ namespace DormeBex {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnCheckType}, true));
                 this.columnCheckType.AllowDBNull = false;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public dtCheckTypeRow NewdtCheckTypeRow() {
-                return ((dtCheckTypeRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3044,11 +2994,6 @@ namespace DormeBex {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AdddtDescrCultureRow(dtDescrCultureRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnculture = base.Columns["culture"];
             }
@@ -3058,11 +3003,6 @@ namespace DormeBex {
                 this.columnculture = new global::System.Data.DataColumn("culture", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnculture);
                 this.columnculture.AllowDBNull = false;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public dtDescrCultureRow NewdtDescrCultureRow() {
-                return ((dtDescrCultureRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -79,22 +79,15 @@ namespace DormeBex
 
             foreach (dsRTWTools.dtCampaignCharacterTraitRow dr in row.GetdtCampaignCharacterTraitRows())
             {
-                dsRTWTools.dtAddCharacter_TraitsRow drTrait = dsRTW.dtAddCharacter_Traits.NewdtAddCharacter_TraitsRow();
-                drTrait.Trait = dr.Trait;
-                drTrait[dsRTW.dtAddCharacter_Traits.ThresholdColumn] = dr[dsRTW.dtCampaignCharacterTrait.ThresholdColumn];
-                dsRTW.dtAddCharacter_Traits.AdddtAddCharacter_TraitsRow(drTrait);
+                dsRTW.dtAddCharacter_Traits.Rows.Add(dr["Trait"], dr["Threshold"]);
             }
             foreach (dsRTWTools.dtCampaignCharacterAncillaryRow dr in row.GetdtCampaignCharacterAncillaryRows())
             {
-                dsRTWTools.dtAddCharacter_AncillaryRow drAnc = dsRTW.dtAddCharacter_Ancillary.NewdtAddCharacter_AncillaryRow();
-                drAnc.Ancillary = dr.Ancillary;
-                dsRTW.dtAddCharacter_Ancillary.AdddtAddCharacter_AncillaryRow(drAnc);
+                dsRTW.dtAddCharacter_Ancillary.Rows.Add(dr["Ancillary"]);
             }
             foreach (dsRTWTools.dtCampaignCharacterArmyUnitRow dr in row.GetdtCampaignCharacterArmyUnitRows())
             {
-                dsRTWTools.dtAddCharacter_ArmyRow drUnit = dsRTW.dtAddCharacter_Army.NewdtAddCharacter_ArmyRow();
-                drUnit.ItemArray = new object[] { null, dr["UnitName"], dr["Exp"], dr["Armour"], dr["WeaponLvl"] };
-                dsRTW.dtAddCharacter_Army.AdddtAddCharacter_ArmyRow(drUnit);
+                dsRTW.dtAddCharacter_Army.Rows.Add(null, dr["UnitName"], dr["Exp"], dr["Armour"], dr["WeaponLvl"]);
             }
         }
 
@@ -128,26 +121,17 @@ namespace DormeBex
             cRTWTools.Character_RemoveTraits(ref dsRTW, ref row);
             cRTWTools.Character_RemoveAncillaries(ref dsRTW, ref row);
             cRTWTools.Character_RemoveArmies(ref dsRTW, ref row);
-            foreach (dsRTWTools.dtAddCharacter_TraitsRow dr in dsRTW.dtAddCharacter_Traits.Rows)
+            foreach (DataRow dr in dsRTW.dtAddCharacter_Traits.Rows)
             {
-                dsRTWTools.dtCampaignCharacterTraitRow drTrait = dsRTW.dtCampaignCharacterTrait.NewdtCampaignCharacterTraitRow();
-                drTrait.CharacterId = row.CharacterId;
-                drTrait.Trait = dr.Trait;
-                drTrait[dsRTW.dtCampaignCharacterTrait.ThresholdColumn] = dr[dsRTW.dtAddCharacter_Traits.ThresholdColumn];
-                dsRTW.dtCampaignCharacterTrait.AdddtCampaignCharacterTraitRow(drTrait);
+                dsRTW.dtCampaignCharacterTrait.Rows.Add(null, row.CharacterId, dr["Trait"], dr["Threshold"]);
             }
-            foreach (dsRTWTools.dtAddCharacter_AncillaryRow dr in dsRTW.dtAddCharacter_Ancillary.Rows)
+            foreach (DataRow dr in dsRTW.dtAddCharacter_Ancillary.Rows)
             {
-                dsRTWTools.dtCampaignCharacterAncillaryRow drAnc = dsRTW.dtCampaignCharacterAncillary.NewdtCampaignCharacterAncillaryRow();
-                drAnc.CharacterId = row.CharacterId;
-                drAnc.Ancillary = dr.Ancillary;
-                dsRTW.dtCampaignCharacterAncillary.AdddtCampaignCharacterAncillaryRow(drAnc);
+                dsRTW.dtCampaignCharacterAncillary.Rows.Add(row.CharacterId, dr["Ancillary"]);
             }
-            foreach (dsRTWTools.dtAddCharacter_ArmyRow dr in dsRTW.dtAddCharacter_Army.Rows)
+            foreach (DataRow dr in dsRTW.dtAddCharacter_Army.Rows)
             {
-                dsRTWTools.dtCampaignCharacterArmyUnitRow drUnit = dsRTW.dtCampaignCharacterArmyUnit.NewdtCampaignCharacterArmyUnitRow();
-                drUnit.ItemArray = new object[] { null, row.CharacterId, dr["UnitName"], dr["Exp"], dr["Armour"], dr["WeaponLvl"] };
-                dsRTW.dtCampaignCharacterArmyUnit.AdddtCampaignCharacterArmyUnitRow(drUnit);
+                dsRTW.dtCampaignCharacterArmyUnit.Rows.Add(null, row.CharacterId, dr["UnitName"], dr["Exp"], dr["Armour"], dr["WeaponLvl"]);
             }
             // The MarriedTo and ChildOf lists then know the character.
             cRTWTools.GenerateEnumTables(ref dsRTW);

@@ -629,6 +629,7 @@ namespace DormeBex
             this.dtGender.DataMember = "dtLookupCampaign";
             this.dtGender.DataSource = this.dsRTWTools1;
             this.dtGender.Filter = "vcKeyId = \'Gender\'";
+            this.dtGender.Sort = "vcData";
             // 
             // aliveDataGridViewCheckBoxColumn
             // 
@@ -660,6 +661,7 @@ namespace DormeBex
             this.bsCampaignFactions.DataMember = "dtCampaignFaction";
             this.bsCampaignFactions.DataSource = this.dsRTWTools1;
             this.bsCampaignFactions.Filter = "";
+            this.bsCampaignFactions.Sort = "FactionName";
             // 
             // dtCampaignFactiondtCampaignCharacterNameEnumsBindingSource
             // 
@@ -681,6 +683,7 @@ namespace DormeBex
             // dtCampaignCharacterBindingSource
             // 
             this.dtCampaignCharacterBindingSource.DataSource = this.dtCampaignFactiondtCampaignCharacterBindingSource;
+            // Not sorted: Mono cannot sort a list bound through a relation.
             // 
             // dtCampaignFactiondtCampaignCharacterBindingSource
             // 
@@ -817,6 +820,7 @@ namespace DormeBex
             // 
             this.dtExportDescrBuildingsBindingSource.DataMember = "dtExportDescrBuildings";
             this.dtExportDescrBuildingsBindingSource.DataSource = this.dsRTWTools1;
+            this.dtExportDescrBuildingsBindingSource.Sort = "BuildingType";
             // 
             // dtExportDescrBuildingsdtExportDescrBuildingsLevelsBindingSource
             // 
@@ -916,15 +920,15 @@ namespace DormeBex
             this.buildingLevelDataGridViewTextBoxColumn.Name = "buildingLevelDataGridViewTextBoxColumn";
             this.buildingLevelDataGridViewTextBoxColumn.ReadOnly = true;
             // 
-            // dtCampaignFactionsdtCampaignSettlementsBindingSource
-            // 
-            this.dtCampaignFactionsdtCampaignSettlementsBindingSource.DataMember = "dtCampaignFactions_dtCampaignSettlements";
-            this.dtCampaignFactionsdtCampaignSettlementsBindingSource.DataSource = this.bsCampaignFactions;
-            // 
             // dtCampaignSettlementsdtCampaignSettlementBuildingsBindingSource
             // 
             this.dtCampaignSettlementsdtCampaignSettlementBuildingsBindingSource.DataMember = "dtCampaignSettlements_dtCampaignSettlementBuildings";
             this.dtCampaignSettlementsdtCampaignSettlementBuildingsBindingSource.DataSource = this.dtCampaignFactionsdtCampaignSettlementsBindingSource;
+            // 
+            // dtCampaignFactionsdtCampaignSettlementsBindingSource
+            // 
+            this.dtCampaignFactionsdtCampaignSettlementsBindingSource.DataMember = "dtCampaignFactions_dtCampaignSettlements";
+            this.dtCampaignFactionsdtCampaignSettlementsBindingSource.DataSource = this.bsCampaignFactions;
             // 
             // dgCampaignSettlements
             // 
@@ -976,6 +980,7 @@ namespace DormeBex
             this.dtTownSize.DataMember = "dtLookupCampaign";
             this.dtTownSize.DataSource = this.dsRTWTools1;
             this.dtTownSize.Filter = "vcKeyId = \'TownSize\'";
+            this.dtTownSize.Sort = "vcData";
             // 
             // yearFoundedDataGridViewTextBoxColumn
             // 
@@ -1173,6 +1178,7 @@ namespace DormeBex
             this.dtPolitical1.DataMember = "dtLookupCampaign";
             this.dtPolitical1.DataSource = this.dsRTWTools1;
             this.dtPolitical1.Filter = "vcKeyId = \'Political1\'";
+            this.dtPolitical1.Sort = "vcData";
             // 
             // political2DataGridViewTextBoxColumn
             // 
@@ -1191,6 +1197,7 @@ namespace DormeBex
             this.dtPolitical2.DataMember = "dtLookupCampaign";
             this.dtPolitical2.DataSource = this.dsRTWTools1;
             this.dtPolitical2.Filter = "vcKeyId = \'Political2\'";
+            this.dtPolitical2.Sort = "vcData";
             // 
             // dinariDataGridViewTextBoxColumn
             // 
@@ -1529,6 +1536,7 @@ namespace DormeBex
             this.dtCharacterType.DataMember = "dtLookupCampaign";
             this.dtCharacterType.DataSource = this.dsRTWTools1;
             this.dtCharacterType.Filter = "vcKeyId = \'CharacterType\'";
+            this.dtCharacterType.Sort = "vcData";
             // 
             // dtDescrSmFactionsBindingSource
             // 
@@ -1572,16 +1580,6 @@ namespace DormeBex
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.tabControl1.ResumeLayout(false);
-            // Mono's BindingSource refuses a sort until its list is bound, so the sorts follow
-            // EndInit. The characters' sort is left out: Mono cannot sort a list bound through a
-            // relation.
-            this.dtGender.Sort = "vcData";
-            this.bsCampaignFactions.Sort = "FactionName";
-            this.dtExportDescrBuildingsBindingSource.Sort = "BuildingType";
-            this.dtTownSize.Sort = "vcData";
-            this.dtPolitical1.Sort = "vcData";
-            this.dtPolitical2.Sort = "vcData";
-            this.dtCharacterType.Sort = "vcData";
             this.ResumeLayout(false);
             this.PerformLayout();
 
