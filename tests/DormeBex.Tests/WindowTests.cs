@@ -18,9 +18,7 @@ namespace DormeBex.Tests
         public void MainWindowWritesDefaultSettingsOnFirstRun()
         {
             Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            config.AppSettings.Settings.Clear();
-            config.Save(ConfigurationSaveMode.Modified);
-            ConfigurationManager.RefreshSection("appSettings");
+            System.IO.File.Delete(config.FilePath);
 
             using (frmCampaign2 main = new frmCampaign2())
             {
