@@ -2172,7 +2172,7 @@ namespace DormeBex
 			sIn = sIn.Replace("\t\t", "\t").Replace("\t\t", "\t").Replace("\t\t", "\t");
 			sIn = sIn.Replace(" \t", "\t");
 			sIn = sIn.Replace("  ", " ");
-			sIn = sIn.Replace("  ", " ").Replace(", ", "\t").Trim();
+			sIn = new System.Text.RegularExpressions.Regex(", ").Replace(sIn.Replace("  ", " "), "\t", 1).Trim();
 			string [] readIn = sIn.Split('\t');
 			drRel.faction = readIn[1].Trim();
 			drRel.relationship = readIn[2].Trim();
@@ -2643,12 +2643,11 @@ namespace DormeBex
 
 													drN.CharacterName = splitup[0].Trim();
 													drN.Gender = splitup[1].Trim();
-													// splitup[8] is read below, so every record must
-													// carry at least nine comma fields or an
-													// IndexOutOfRangeException ends the load.
+													// The writer leaves out an unset alive state or
+													// leader flag, so a missing one reads as not set.
 													drN.Age = Convert.ToInt32((splitup[6].Split(' '))[1].Trim());
 													drN.CharacterFamilyType = "minor";
-													if(splitup[7].Trim() ==  "alive")
+													if(splitup.Length > 7 && splitup[7].Trim() ==  "alive")
 													{
 														drN.Alive = true;
 													}
@@ -2657,7 +2656,7 @@ namespace DormeBex
 														drN.Alive = false;
 													}
 													
-													if(splitup[8].Trim() == "never_a_leader")
+													if(splitup[splitup.Length - 1].Trim() == "never_a_leader")
 													{
 														drN.NeverALeader = true;
 													}
@@ -3040,7 +3039,7 @@ namespace DormeBex
 			{
 				sw.Write("faction_relationships\t");
 				sw.Write(dsRTW.dtCampaignFactionRelationships.Rows[i]["faction"].ToString());
-				sw.Write("\t\t");
+				sw.Write(", ");
 				sw.Write(dsRTW.dtCampaignFactionRelationships.Rows[i]["relationship"].ToString());
 				sw.Write("\t\t");
 				sw.WriteLine(dsRTW.dtCampaignFactionRelationships.Rows[i]["factionlist"].ToString());

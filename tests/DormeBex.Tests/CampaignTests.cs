@@ -81,6 +81,32 @@ namespace DormeBex.Tests
         }
 
         [Fact]
+        public void RelationshipWithSeveralFactionsKeepsTheWholeList()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "dormebex_relationships.txt");
+            File.WriteAllText(path, File.ReadAllText(Sample.DescrStrat).Replace("at_war_with\tcarthage", "at_war_with\tcarthage, slave"));
+            dsRTWTools ds = Load(path);
+            Assert.Contains("romans_julii|at_war_with|carthage, slave", Summary(ds));
+            Sample.Closing(() => cRTWTools.WriteDescrStrat(ref ds, path, "imperial_campaign"));
+            Assert.Contains("romans_julii|at_war_with|carthage, slave", Summary(Load(path)));
+        }
+
+        [Fact]
+        public void CharacterRecordWithoutAliveOrLeaderFlagIsReadBack()
+        {
+            dsRTWTools ds = Load(Sample.DescrStrat);
+            Character(ds, "Julia").NeverALeader = false;
+            Character(ds, "Gaius").Alive = false;
+            string path = Path.Combine(Path.GetTempPath(), "dormebex_records.txt");
+            Sample.Closing(() => cRTWTools.WriteDescrStrat(ref ds, path, "imperial_campaign"));
+            dsRTWTools read = null;
+            Assert.Equal("", Sample.Closing(() => read = Load(path)));
+            Assert.Equal(Summary(ds), Summary(read));
+            Assert.Equal("True False", Character(read, "Julia").Alive + " " + Character(read, "Julia").NeverALeader);
+            Assert.Equal("False True", Character(read, "Gaius").Alive + " " + Character(read, "Gaius").NeverALeader);
+        }
+
+        [Fact]
         public void RemovingACharactersListsLeavesOtherCharactersRows()
         {
             dsRTWTools ds = Load(Sample.DescrStrat);
