@@ -821,6 +821,7 @@ namespace DormeBex
             this.dtExportDescrBuildingsBindingSource.DataMember = "dtExportDescrBuildings";
             this.dtExportDescrBuildingsBindingSource.DataSource = this.dsRTWTools1;
             this.dtExportDescrBuildingsBindingSource.Sort = "BuildingType";
+            this.dtExportDescrBuildingsBindingSource.PositionChanged += new System.EventHandler(this.dtExportDescrBuildingsBindingSource_PositionChanged);
             // 
             // dtExportDescrBuildingsdtExportDescrBuildingsLevelsBindingSource
             // 

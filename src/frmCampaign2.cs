@@ -72,6 +72,14 @@ namespace DormeBex
             dtDescrStratBindingSource.ResetBindings(false);
         }
 
+        // Under Mono a combo box whose list is filled anew shows its first entry but selects none
+        // until the list's position moves, so the levels of the building type just chosen are moved.
+        private void dtExportDescrBuildingsBindingSource_PositionChanged(object sender, EventArgs e)
+        {
+            dtExportDescrBuildingsdtExportDescrBuildingsLevelsBindingSource.MoveLast();
+            dtExportDescrBuildingsdtExportDescrBuildingsLevelsBindingSource.MoveFirst();
+        }
+
         private void newToolStripMenuItem_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();

@@ -197,6 +197,20 @@ namespace DormeBex.Tests
         }
 
         [Fact]
+        public void AddBuildingTakesTheTypeAndLevelShown()
+        {
+            using (frmCampaign2 main = Loaded())
+            {
+                Get<TabControl>(main, "tabControl1").SelectedTab = Get<TabPage>(main, "tabSettlements");
+                Get<ComboBox>(main, "cmbFactions2").SelectedValue = "romans_julii";
+                Application.DoEvents();
+                Choose(Get<DataGridView>(main, "dgCampaignSettlements"), 0, "Campania");
+                Click(main, "btnAddBuilding");
+                Assert.Contains("Campania|barracks|militia_barracks", CampaignTests.Summary(Get<dsRTWTools>(main, "dsRTWTools1")));
+            }
+        }
+
+        [Fact]
         public void DeleteRemovesTheCharacterWithItsLists()
         {
             using (frmCampaign2 main = Loaded())
