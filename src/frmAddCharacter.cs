@@ -57,9 +57,39 @@ namespace DormeBex
             dsRTW.dtAddCharacter_Traits.Clear();
             dsRTW.dtAddCharacter_Ancillary.Clear();
             dsRTW.dtAddCharacter_Army.Clear();
-            dgTraits.DataSource = dsRTW.dtAddCharacter_Traits;
-            dgAncillaries.DataSource = dsRTW.dtAddCharacter_Ancillary;
-            dgArmy.DataSource = dsRTW.dtAddCharacter_Army;
+        }
+
+        // Under Mono a grid bound to a table cancels and adds its new row again when the user
+        // enters it, so the grids hold their own rows: they show the working tables and are read
+        // back into them on OK.
+        private static void ShowRows(DataTable table, DataGridView grid)
+        {
+            foreach (DataRow dr in table.Rows)
+            {
+                int i = grid.Rows.Add();
+                foreach (DataGridViewColumn col in grid.Columns)
+                {
+                    grid.Rows[i].Cells[col.Index].Value = dr[col.DataPropertyName];
+                }
+            }
+        }
+
+        private static void ReadRows(DataGridView grid, DataTable table)
+        {
+            table.Clear();
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                // The new row, and a row whose first cell was left empty, hold no entry.
+                if (!row.IsNewRow && Convert.ToString(row.Cells[0].Value) != "")
+                {
+                    DataRow dr = table.NewRow();
+                    foreach (DataGridViewColumn col in grid.Columns)
+                    {
+                        dr[col.DataPropertyName] = row.Cells[col.Index].Value ?? DBNull.Value;
+                    }
+                    table.Rows.Add(dr);
+                }
+            }
         }
 
         public frmAddCharacter(ref dsRTWTools dsRTW, ref dsRTWTools.dtCampaignCharacterRow row, String Faction, String DescrStratLocation)
@@ -89,6 +119,9 @@ namespace DormeBex
             {
                 dsRTW.dtAddCharacter_Army.Rows.Add(null, dr["UnitName"], dr["Exp"], dr["Armour"], dr["WeaponLvl"]);
             }
+            ShowRows(dsRTW.dtAddCharacter_Traits, dgTraits);
+            ShowRows(dsRTW.dtAddCharacter_Ancillary, dgAncillaries);
+            ShowRows(dsRTW.dtAddCharacter_Army, dgArmy);
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -115,6 +148,9 @@ namespace DormeBex
             }
 
             // The character's lists are replaced by the working lists, in the order they hold.
+            ReadRows(dgTraits, dsRTW.dtAddCharacter_Traits);
+            ReadRows(dgAncillaries, dsRTW.dtAddCharacter_Ancillary);
+            ReadRows(dgArmy, dsRTW.dtAddCharacter_Army);
             dsRTW.dtAddCharacter_Traits.AcceptChanges();
             dsRTW.dtAddCharacter_Ancillary.AcceptChanges();
             dsRTW.dtAddCharacter_Army.AcceptChanges();

@@ -31,9 +31,26 @@ namespace DormeBex.Tests
             return File.ReadAllText(path);
         }
 
-        private static void AddRow(DataTable table, params object[] values)
+        /// <summary>Sets the row's cells one by one through the grid's editing controls, as a user picks and types them.</summary>
+        private static void Edit(DataGridView grid, int row, params string[] values)
         {
-            table.Rows.Add(values);
+            for (int i = 0; i < values.Length; i++)
+            {
+                grid.CurrentCell = grid.Rows[row].Cells[i];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = values[i];
+                grid.EndEdit();
+            }
+        }
+
+        /// <summary>Clicks into the grid's new row, which under Mono becomes a row of its own, and fills it.</summary>
+        private static void AddRow(Form dialog, string grid, params string[] values)
+        {
+            DataGridView g = Get<DataGridView>(dialog, grid);
+            int row = g.NewRowIndex;
+            g.CurrentCell = g.Rows[row].Cells[0];
+            g.BeginEdit(true);
+            Edit(g, row, values);
         }
 
         [Fact]
@@ -43,16 +60,16 @@ namespace DormeBex.Tests
             {
                 MainWindowTests.Click(main, "btnChar_Add", answer: f =>
                 {
-                    dsRTWTools ds = Get<dsRTWTools>(f, "dsRTW");
                     Get<ComboBox>(f, "cmbName").Text = "Marcus";
                     Get<NumericUpDown>(f, "numAge").Value = 25;
                     Get<ComboBox>(f, "cmbCharacterType").SelectedItem = "named character";
                     Get<TextBox>(f, "txtX").Text = "3";
                     Get<TextBox>(f, "txtY").Text = "4";
-                    AddRow(ds.dtAddCharacter_Traits, "GoodCommander", "1");
-                    AddRow(ds.dtAddCharacter_Traits, "BattleScarred", "2");
-                    AddRow(ds.dtAddCharacter_Ancillary, "wise_old_man");
-                    AddRow(ds.dtAddCharacter_Army, null, "roman generals guard cavalry", "1", "0", "0");
+                    AddRow(f, "dgTraits", "GoodCommander", "1");
+                    AddRow(f, "dgTraits", "BattleScarred", "2");
+                    AddRow(f, "dgAncillaries", "wise_old_man");
+                    AddRow(f, "dgArmy", "roman generals guard cavalry", "1", "0", "0");
+                    AddRow(f, "dgAncillaries");
                     Get<Button>(f, "btnOK").PerformClick();
                 });
                 Assert.Contains("Marcus", Get<dsRTWTools>(main, "dsRTWTools1").dtCampaignCharacter.Rows.Cast<DataRow>().Select(r => r["CharacterName"]));
@@ -71,17 +88,17 @@ namespace DormeBex.Tests
                 MainWindowTests.Choose(Get<DataGridView>(main, "dgCampaignCharacters"), 1, "Flavius");
                 MainWindowTests.Click(main, "btnChar_Edit", answer: f =>
                 {
-                    dsRTWTools ds = Get<dsRTWTools>(f, "dsRTW");
                     Assert.Equal("Flavius", Get<ComboBox>(f, "cmbName").Text);
-                    Assert.Equal(2, ds.dtAddCharacter_Traits.Rows.Count);
                     Get<NumericUpDown>(f, "numAge").Value = 48;
-                    ds.dtAddCharacter_Traits.Rows[1].Delete();
-                    AddRow(ds.dtAddCharacter_Traits, "Drunkard", "1");
+                    Assert.Equal(3, Get<DataGridView>(f, "dgTraits").Rows.Count);
+                    Get<DataGridView>(f, "dgTraits").Rows.RemoveAt(1);
+                    Edit(Get<DataGridView>(f, "dgTraits"), 0, "GoodCommander", "3");
+                    AddRow(f, "dgTraits", "BattleScarred", "2");
                     Get<Button>(f, "btnOK").PerformClick();
                 });
                 string written = Generated(main);
                 Assert.Contains("character\tFlavius, named character, leader, age 48, , x 10, y 11", written);
-                Assert.Contains("traits GoodCommander 2, Drunkard 1\r\nancillaries wise_old_man\r\narmy", written.Replace("\r\n", "\n").Replace("\n", "\r\n"));
+                Assert.Contains("traits GoodCommander 3, BattleScarred 2\r\nancillaries wise_old_man\r\narmy", written.Replace("\r\n", "\n").Replace("\n", "\r\n"));
                 Assert.Contains("relative \tFlavius,\tJulia,", written);
             }
         }
@@ -96,7 +113,7 @@ namespace DormeBex.Tests
                 MainWindowTests.Click(main, "btnChar_Add", answer: f =>
                 {
                     Get<ComboBox>(f, "cmbName").Text = "Marcus";
-                    AddRow(Get<dsRTWTools>(f, "dsRTW").dtAddCharacter_Traits, "GoodCommander", "1");
+                    AddRow(f, "dgTraits", "GoodCommander", "1");
                     Get<Button>(f, "btnCancel").PerformClick();
                 });
                 Assert.Equal(before, CampaignTests.Summary(ds));
