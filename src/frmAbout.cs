@@ -19,7 +19,8 @@ namespace DormeBex
                     lblName.Text = f.Text;
                 }
             }
-            lblVersion.Text = "Version " + Application.ProductVersion;
+            // Application.ProductVersion is empty under Mono, so the assembly's own version is shown.
+            lblVersion.Text = "Version " + typeof(frmAbout).Assembly.GetName().Version;
         }
 
         private void btnOK_Click(object sender, EventArgs e)

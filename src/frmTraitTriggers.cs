@@ -61,6 +61,13 @@ namespace DormeBex
                 sources[i].DataMember = "";
                 sources[i].DataMember = members[i];
             }
+            // Mono leaves the last text in a box whose list has no row, so the text boxes of a
+            // level without entries in export_VnVs.txt are emptied.
+            foreach (TextBox box in new TextBox[] { txtDescriptionDetail, txtEffectsDescriptionDetail, txtGainMessageDetail, txtEpithetDetail })
+            {
+                BindingSource source = (BindingSource)box.DataBindings[0].DataSource;
+                source.ListChanged += delegate { if (source.Count == 0) box.Text = ""; };
+            }
         }
 
         /// <summary>

@@ -27,6 +27,13 @@ namespace DormeBex.Tests
                 Assert.Equal("+1 Command", WindowTests.Get<TextBox>(editor, "txtEffectsDescriptionDetail").Text);
                 Assert.Equal("the Able", WindowTests.Get<TextBox>(editor, "txtEpithetDetail").Text);
                 Assert.Equal(2, WindowTests.Get<BindingSource>(editor, "dtExportTraitsdtExportTraitLevelsBindingSource").Count);
+                string[] details = { "txtDescriptionDetail", "txtEffectsDescriptionDetail", "txtGainMessageDetail", "txtEpithetDetail" };
+                ComboBox level = WindowTests.Get<ComboBox>(editor, "cmbLevel");
+                level.SelectedValue = "GoodCommander2";
+                Assert.Equal("GoodCommander2_desc", WindowTests.Get<TextBox>(editor, "txtDescription").Text);
+                Assert.Equal(new[] { "", "", "", "" }, details.Select(d => WindowTests.Get<TextBox>(editor, d).Text));
+                level.SelectedValue = "GoodCommander1";
+                Assert.Equal(new[] { "A competent commander.", "+1 Command", "This general has learned to lead.", "the Able" }, details.Select(d => WindowTests.Get<TextBox>(editor, d).Text));
             }
         }
 

@@ -35,7 +35,7 @@ namespace DormeBex.Tests
             using (frmAbout about = new frmAbout())
             {
                 about.Show();
-                Assert.Equal("Version " + Application.ProductVersion, Get<Label>(about, "lblVersion").Text);
+                Assert.Equal("Version 1.0.0.0", Get<Label>(about, "lblVersion").Text);
                 Get<Button>(about, "btnOK").PerformClick();
                 Assert.False(about.Visible);
             }
