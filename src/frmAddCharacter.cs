@@ -6,8 +6,8 @@ namespace DormeBex
 {
     /// <summary>
     /// Adds a character to a faction, or edits one in place. The traits, ancillaries and army
-    /// units are edited in the DataSet's working tables dtAddCharacter_Traits,
-    /// dtAddCharacter_Ancillary and dtAddCharacter_Army, and stored on OK.
+    /// units are edited in grids read on OK into the DataSet's working tables dtAddCharacter_Traits,
+    /// dtAddCharacter_Ancillary and dtAddCharacter_Army, and stored from there.
     /// </summary>
     public partial class frmAddCharacter : Form
     {
