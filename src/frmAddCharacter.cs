@@ -151,9 +151,6 @@ namespace DormeBex
             ReadRows(dgTraits, dsRTW.dtAddCharacter_Traits);
             ReadRows(dgAncillaries, dsRTW.dtAddCharacter_Ancillary);
             ReadRows(dgArmy, dsRTW.dtAddCharacter_Army);
-            dsRTW.dtAddCharacter_Traits.AcceptChanges();
-            dsRTW.dtAddCharacter_Ancillary.AcceptChanges();
-            dsRTW.dtAddCharacter_Army.AcceptChanges();
             cRTWTools.Character_RemoveTraits(ref dsRTW, ref row);
             cRTWTools.Character_RemoveAncillaries(ref dsRTW, ref row);
             cRTWTools.Character_RemoveArmies(ref dsRTW, ref row);
