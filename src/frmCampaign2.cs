@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
@@ -15,6 +16,16 @@ namespace DormeBex
         public frmCampaign2()
         {
             InitializeComponent();
+            // Under Mono a grid bound to a table keeps a row typed into its own new row pending, or
+            // adds empty rows, so these grids end with a new row of their BindingSource instead
+            // (added in RefreshBindings), which goes into the table once a cell of it is edited.
+            foreach (DataGridView grid in RowGrids)
+            {
+                grid.AllowUserToAddRows = false;
+                grid.CellEndEdit += NewRow_CellEndEdit;
+                grid.RowLeave += NewRow_RowLeave;
+                grid.CellEnter += NewRow_CellEnter;
+            }
             Configuration appConfig = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None);
             // Counted in the file just opened: under Mono ConfigurationManager.AppSettings keeps
             // what it read at start, so later windows would take a first run for a second one.
@@ -70,6 +81,56 @@ namespace DormeBex
             dtExportDescrBuildingsBindingSource.MoveFirst();
             dtCampaignSettlementsdtCampaignSettlementBuildingsBindingSource.DataMember = "dtCampaignSettlements_dtCampaignSettlementBuildings";
             dtDescrStratBindingSource.ResetBindings(false);
+            foreach (DataGridView grid in RowGrids)
+            {
+                ((BindingSource)grid.DataSource).AddNew();
+            }
+        }
+
+        private DataGridView[] RowGrids
+        {
+            get { return new DataGridView[] { dgResources, dgLandmark, dgCoreAttitudes, dgFactionRelationships }; }
+        }
+
+        // The edited new row goes into the table without telling the grid, which already shows it
+        // (Mono's grid would show it twice), and the next new row is added below it.
+        private void NewRow_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            BindingSource rows = (BindingSource)((DataGridView)sender).DataSource;
+            if (((DataRowView)rows[e.RowIndex]).IsNew)
+            {
+                rows.RaiseListChangedEvents = false;
+                rows.EndEdit();
+                rows.RaiseListChangedEvents = true;
+                rows.AddNew();
+            }
+        }
+
+        // Leaving the new row unedited, the move to another row adds it to the table as an empty
+        // row; the grid is not told, and NewRow_CellEnter takes the row back out.
+        private void NewRow_RowLeave(object sender, DataGridViewCellEventArgs e)
+        {
+            BindingSource rows = (BindingSource)((DataGridView)sender).DataSource;
+            DataRowView current = rows.Current as DataRowView;
+            if (current != null && current.IsNew)
+            {
+                rows.RaiseListChangedEvents = false;
+            }
+        }
+
+        private void NewRow_CellEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            BindingSource rows = (BindingSource)((DataGridView)sender).DataSource;
+            if (!rows.RaiseListChangedEvents)
+            {
+                DataRowView last = (DataRowView)rows[rows.Count - 1];
+                if (!last.IsNew)
+                {
+                    last.Delete();
+                    rows.AddNew();
+                }
+                rows.RaiseListChangedEvents = true;
+            }
         }
 
         // Under Mono a combo box whose list is filled anew shows its first entry but selects none

@@ -210,6 +210,48 @@ namespace DormeBex.Tests
             }
         }
 
+        /// <summary>Clicks the grid's empty row on its tab and types the cells one by one, as Tab moves through them.</summary>
+        private static DataGridView TypeNewRow(Form main, string tab, string grid, params string[] values)
+        {
+            Get<TabControl>(main, "tabControl1").SelectedTab = Get<TabPage>(main, tab);
+            Application.DoEvents();
+            DataGridView g = Get<DataGridView>(main, grid);
+            int row = g.Rows.Cast<DataGridViewRow>().First(r => string.IsNullOrEmpty(r.Cells[0].Value as string)).Index;
+            g.CurrentCell = g.Rows[row].Cells[0];
+            for (int i = 0; i < values.Length; i++)
+            {
+                g.CurrentCell = g.Rows[row].Cells[i];
+                g.BeginEdit(true);
+                g.EditingControl.Text = values[i];
+                g.EndEdit();
+            }
+            Application.DoEvents();
+            return g;
+        }
+
+        [Fact]
+        public void RowsTypedIntoTheNewRowAreGeneratedAndEmptyOnesAreNot()
+        {
+            using (frmCampaign2 main = Loaded())
+            {
+                DataGridView resources = TypeNewRow(main, "tabResources", "dgResources", "silver", "50", "51");
+                TypeNewRow(main, "tabResources", "dgResources", "iron", "52", "53");
+                DataGridView landmarks = TypeNewRow(main, "tabResources", "dgLandmark");
+                Choose(landmarks, 0, "pillars_of_hercules");
+                TypeNewRow(main, "tabDiplomacy", "dgFactionRelationships", "carthage", "allied_to", "slave");
+                dsRTWTools ds = Get<dsRTWTools>(main, "dsRTWTools1");
+                Assert.Equal(ds.dtCampaignResource.Rows.Count + 1, resources.Rows.Count);
+                Assert.Equal(ds.dtCampaignLandmark.Rows.Count + 1, landmarks.Rows.Count);
+                string path = TempFile("dormebex_rows.txt");
+                Click(main, "saveToolStripMenuItem", path);
+                string[] written = File.ReadAllLines(path);
+                Assert.Contains("resource\tsilver,\t50,\t51", written);
+                Assert.Contains("resource\tiron,\t52,\t53", written);
+                Assert.Contains("faction_relationships\tcarthage, allied_to\t\tslave", written);
+                Assert.Equal(new[] { 4, 1, 1, 2 }, new[] { "resource", "landmark", "core_attitudes", "faction_relationships" }.Select(k => written.Count(l => l.StartsWith(k + "\t"))));
+            }
+        }
+
         [Fact]
         public void DeleteRemovesTheCharacterWithItsLists()
         {
