@@ -558,6 +558,7 @@ namespace DormeBex
             this.dgCampaignCharacters.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgCampaignCharacters.Size = new System.Drawing.Size(990, 586);
             this.dgCampaignCharacters.TabIndex = 6;
+            this.dgCampaignCharacters.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgCampaignCharacters_CellFormatting);
             // 
             // characterIdDataGridViewTextBoxColumn
             // 

@@ -141,6 +141,18 @@ namespace DormeBex
             dtExportDescrBuildingsdtExportDescrBuildingsLevelsBindingSource.MoveFirst();
         }
 
+        // Mono's combo box cell shows the id it holds rather than its DisplayMember, so MarriedTo
+        // and ChildOf show the relative's name from the list these columns are bound to.
+        private void dgCampaignCharacters_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex == marriedToDataGridViewTextBoxColumn.Index || e.ColumnIndex == childOfDataGridViewTextBoxColumn.Index)
+            {
+                int index = dtCampaignFactiondtCampaignCharacterNameEnumsBindingSource.Find("CharacterId", e.Value);
+                e.Value = index < 0 ? "" : ((DataRowView)dtCampaignFactiondtCampaignCharacterNameEnumsBindingSource[index])["CharacterName"];
+                e.FormattingApplied = true;
+            }
+        }
+
         private void newToolStripMenuItem_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();

@@ -253,6 +253,20 @@ namespace DormeBex.Tests
         }
 
         [Fact]
+        public void MarriedToAndChildOfShowTheRelativesNames()
+        {
+            using (frmCampaign2 main = Loaded())
+            {
+                Get<TabControl>(main, "tabControl1").SelectedTab = Get<TabPage>(main, "tabCharacters");
+                Get<ComboBox>(main, "cmbFactions").SelectedValue = "romans_julii";
+                Application.DoEvents();
+                DataGridView grid = Get<DataGridView>(main, "dgCampaignCharacters");
+                Assert.Equal(new[] { "Flavius|Julia|", "Lucius||Flavius", "Decimus||", "Julia|Flavius|", "Gaius||Flavius" },
+                    grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + "|" + r.Cells[11].FormattedValue + "|" + r.Cells[12].FormattedValue));
+            }
+        }
+
+        [Fact]
         public void DeleteRemovesTheCharacterWithItsLists()
         {
             using (frmCampaign2 main = Loaded())
