@@ -93,16 +93,24 @@ namespace DormeBex
         }
 
         // The edited new row goes into the table without telling the grid, which already shows it
-        // (Mono's grid would show it twice), and the next new row is added below it.
+        // (Mono's grid would show it twice), and the next new row is added below it. In a sorted
+        // grid the row moves to its place, and the current cell follows it once the grid is done.
         private void NewRow_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            BindingSource rows = (BindingSource)((DataGridView)sender).DataSource;
-            if (((DataRowView)rows[e.RowIndex]).IsNew)
+            DataGridView grid = (DataGridView)sender;
+            BindingSource rows = (BindingSource)grid.DataSource;
+            DataRowView row = (DataRowView)rows[e.RowIndex];
+            if (row.IsNew)
             {
                 rows.RaiseListChangedEvents = false;
                 rows.EndEdit();
                 rows.RaiseListChangedEvents = true;
                 rows.AddNew();
+                int index = rows.IndexOf(row);
+                if (index != e.RowIndex)
+                {
+                    BeginInvoke((MethodInvoker)delegate { grid.CurrentCell = grid[grid.CurrentCell.ColumnIndex, index]; grid.Invalidate(); });
+                }
             }
         }
 

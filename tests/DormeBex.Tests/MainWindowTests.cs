@@ -210,7 +210,7 @@ namespace DormeBex.Tests
             }
         }
 
-        /// <summary>Clicks the grid's empty row on its tab and types the cells one by one, as Tab moves through them.</summary>
+        /// <summary>Clicks the grid's empty row on its tab and types the cells one by one, moving along the current row as Tab does.</summary>
         private static DataGridView TypeNewRow(Form main, string tab, string grid, params string[] values)
         {
             Get<TabControl>(main, "tabControl1").SelectedTab = Get<TabPage>(main, tab);
@@ -220,7 +220,8 @@ namespace DormeBex.Tests
             g.CurrentCell = g.Rows[row].Cells[0];
             for (int i = 0; i < values.Length; i++)
             {
-                g.CurrentCell = g.Rows[row].Cells[i];
+                Application.DoEvents();
+                g.CurrentCell = g.CurrentRow.Cells[i];
                 g.BeginEdit(true);
                 g.EditingControl.Text = values[i];
                 g.EndEdit();
@@ -234,7 +235,9 @@ namespace DormeBex.Tests
         {
             using (frmCampaign2 main = Loaded())
             {
-                DataGridView resources = TypeNewRow(main, "tabResources", "dgResources", "silver", "50", "51");
+                DataGridView resources = Get<DataGridView>(main, "dgResources");
+                resources.Sort(resources.Columns[0], System.ComponentModel.ListSortDirection.Ascending);
+                TypeNewRow(main, "tabResources", "dgResources", "silver", "50", "51");
                 TypeNewRow(main, "tabResources", "dgResources", "iron", "52", "53");
                 DataGridView landmarks = TypeNewRow(main, "tabResources", "dgLandmark");
                 Choose(landmarks, 0, "pillars_of_hercules");
