@@ -2124,8 +2124,8 @@ namespace DormeBex
 					childName = splitup[childCount].Trim();
 					if(childName != "end")
 					{
-						// sh keeps its last value when a child name is not found, so an unknown
-						// child name re-parents the previously found character again.
+						// sh is cleared first, since an unknown child name leaves it as it was.
+						sh = null;
 						FindCharacterByName(childName, FactionName, ref dsRTW, ref sh);
 						if(sh != null)
 						{
@@ -2676,7 +2676,7 @@ namespace DormeBex
 											break;
 
 										case LoadFileState.Relatives:
-											if(txt.StartsWith("relative"))
+											if(txt.StartsWith("relative") && drFaction != null)
 											{
 												// Relatives are resolved by name within the current
 												// faction. They must come after that faction's
@@ -2727,6 +2727,10 @@ namespace DormeBex
 						mystream = null;
 					}
 				}
+			}
+			else
+			{
+				fp.Close();
 			}
 		}
 
@@ -3251,6 +3255,10 @@ namespace DormeBex
 					sw = null;
 					mystream = null;
 				}
+			}
+			else
+			{
+				mystream.Close();
 			}
 		}
 	}

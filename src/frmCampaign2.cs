@@ -69,8 +69,8 @@ namespace DormeBex
         // it, keep following the first row that a load added, and simple bindings miss values set
         // after their row was added; moving the sorted parents brings them back to the current row.
         // The buildings are bound through the settlements' relation, which the settlements' list
-        // offers only once a campaign is there: Mono drops it at the start, so it is set again,
-        // after the moves, which it would not follow.
+        // offers only once a campaign with a faction is there: Mono drops it at the start, so it is
+        // set again, after the moves, which it would not follow.
         private void RefreshBindings()
         {
             dtCampaignSettlementsdtCampaignSettlementBuildingsBindingSource.DataMember = "";
@@ -79,7 +79,10 @@ namespace DormeBex
             bsCampaignFactions.MoveFirst();
             dtExportDescrBuildingsBindingSource.MoveLast();
             dtExportDescrBuildingsBindingSource.MoveFirst();
-            dtCampaignSettlementsdtCampaignSettlementBuildingsBindingSource.DataMember = "dtCampaignSettlements_dtCampaignSettlementBuildings";
+            if (bsCampaignFactions.Count > 0)
+            {
+                dtCampaignSettlementsdtCampaignSettlementBuildingsBindingSource.DataMember = "dtCampaignSettlements_dtCampaignSettlementBuildings";
+            }
             dtDescrStratBindingSource.ResetBindings(false);
             foreach (DataGridView grid in RowGrids)
             {
@@ -175,8 +178,9 @@ namespace DormeBex
 
                 // Load descr_sm_resources, descr_sm_factions, export_descr_ancillaries, export_descr_buildings, export_descr_character_traits, export_descr_unit, names
                 ReadDataFiles();
-                // New Campaign reads only the chosen file; unlike Load Descr Strat, it does not
-                // call ReadFile_DescrRegions.
+                // The regions come from descr_regions.txt in the chosen file's folder; a file
+                // that is not a campaign script gives an empty campaign named "New".
+                cRTWTools.ReadFile_DescrRegions(ref dsRTWTools1, openFileDialog1.FileName);
                 cRTWTools.ReadFile_DescrStrat(ref dsRTWTools1, openFileDialog1.FileName);
                 // The count is shown next to the "of 21 max entries" label on the Factions tab.
                 lbFactionCount.Text = dsRTWTools1.dtCampaignFaction.Rows.Count.ToString();
@@ -241,6 +245,11 @@ namespace DormeBex
 
         private void btnChar_Add_Click(object sender, EventArgs e)
         {
+            // A character is added to the chosen faction; a campaign without factions has none.
+            if (cmbFactions.SelectedValue == null)
+            {
+                return;
+            }
             frmAddCharacter frmAdd = new frmAddCharacter(ref dsRTWTools1, cmbFactions.SelectedValue.ToString(), sDescrStratLocation);
             frmAdd.ShowDialog();
         }
@@ -249,6 +258,10 @@ namespace DormeBex
         {
             // Cell 0 of the selected row holds CharacterId, the key FindByCharacterId expects, so
             // a row must be selected.
+            if (dgCampaignCharacters.SelectedRows.Count == 0)
+            {
+                return;
+            }
             dsRTWTools.dtCampaignCharacterRow row = dsRTWTools1.dtCampaignCharacter.FindByCharacterId(Convert.ToInt32(dgCampaignCharacters.SelectedRows[0].Cells[0].Value.ToString()));
             frmAddCharacter frmEdit = new frmAddCharacter(ref dsRTWTools1, ref row, cmbFactions.SelectedValue.ToString(), sDescrStratLocation);
             frmEdit.ShowDialog();
@@ -256,6 +269,10 @@ namespace DormeBex
 
         private void btnChar_Delete_Click(object sender, EventArgs e)
         {
+            if (dgCampaignCharacters.SelectedRows.Count == 0)
+            {
+                return;
+            }
             dsRTWTools.dtCampaignCharacterRow row = dsRTWTools1.dtCampaignCharacter.FindByCharacterId(Convert.ToInt32(dgCampaignCharacters.SelectedRows[0].Cells[0].Value.ToString()));
             if (row != null)
             {
@@ -378,7 +395,12 @@ namespace DormeBex
             dsRTWTools.dtCampaignSettlementDataTable ds = dsRTWTools1.dtCampaignSettlement;
             dsRTWTools.dtCampaignSettlementRow dr = ds.NewdtCampaignSettlementRow();
 
-            // This requires a selected region; the list holds only regions without a settlement.
+            // This requires a selected region, from the list of regions without a settlement, and
+            // a faction; with either list empty there is nothing to add.
+            if (cmbAvailableRegions.SelectedItem == null || cmbFactions2.SelectedValue == null)
+            {
+                return;
+            }
             dr.Region = cmbAvailableRegions.SelectedItem.ToString();
             // A new settlement starts as a village founded in year 0 with 400 population and the
             // default plan set.
@@ -476,9 +498,13 @@ namespace DormeBex
 
             // Cells 0 and 1 are the hidden Region and the BuildingType, which together form the
             // lookup key.
-            drb = ddb.FindByRegionBuildingType(dgSettlementBuildings.SelectedRows[0].Cells[0].Value.ToString(), dgSettlementBuildings.SelectedRows[0].Cells[1].Value.ToString());
-            drb.Delete();
-            ddb.AcceptChanges();
+            // With no building selected there is nothing to delete.
+            if (dgSettlementBuildings.SelectedRows.Count > 0)
+            {
+                drb = ddb.FindByRegionBuildingType(dgSettlementBuildings.SelectedRows[0].Cells[0].Value.ToString(), dgSettlementBuildings.SelectedRows[0].Cells[1].Value.ToString());
+                drb.Delete();
+                ddb.AcceptChanges();
+            }
         }
     }
 }

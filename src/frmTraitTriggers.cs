@@ -71,12 +71,27 @@ namespace DormeBex
         }
 
         /// <summary>
-        /// Builds the form without reading the trait file.
+        /// Builds the form on the caller's data set, without reading the trait file.
         /// </summary>
         public frmTraitTriggers(ref dsRTWTools dsRTW)
         {
             dsRTWTools NewDataSet = new dsRTWTools();
             this.InitializeComponent();
+            this.dsRTWTools = dsRTW;
+            dsRTWToolsBindingSource.DataSource = dsRTW;
+            dtExportTraitsTriggersBindingSource.DataSource = dsRTW;
+            // Under Mono the members are set again, as in the other constructor.
+            string[] members = { "dtExportTraits", "dtExportTraits_dtExportTraitLevels", "dtExportTraitLevels_dtExportTraitLevelEffect",
+                "dtExportTraitLevels_dtExportVnV_Description", "dtExportTraitLevels_dtExportVnV_EffectsDescr", "dtExportTraitLevels_dtExportVnV_GainMsg",
+                "dtExportTraitLevels_dtExportVnV_Epithet", "dtExportTraits_Triggers_dtExportTraits_TriggerConditions", "dtExportTraits_Triggers_dtExportTraits_TriggerAffects" };
+            BindingSource[] sources = { dtExportTraitsBindingSource, dtExportTraitsdtExportTraitLevelsBindingSource, dtExportTraitLevelsdtExportTraitLevelEffectBindingSource,
+                dtExportTraitLevelsdtExportVnVDescriptionBindingSource, dtExportTraitLevelsdtExportVnVEffectsDescrBindingSource, dtExportTraitLevelsdtExportVnVGainMsgBindingSource,
+                dtExportTraitLevelsdtExportVnVEpithetBindingSource, dtExportTraitsTriggersdtExportTraitsTriggerConditionsBindingSource, dtExportTraitsTriggersdtExportTraitsTriggerAffectsBindingSource };
+            for (int i = 0; i < sources.Length; i++)
+            {
+                sources[i].DataMember = "";
+                sources[i].DataMember = members[i];
+            }
         }
         #endregion
 

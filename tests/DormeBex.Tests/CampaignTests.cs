@@ -107,6 +107,17 @@ namespace DormeBex.Tests
         }
 
         [Fact]
+        public void RelativeLinesChangeOnlyTheCharactersTheyName()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "dormebex_relatives.txt");
+            File.WriteAllText(path, File.ReadAllText(Sample.DescrStrat).Replace("Julia,\t\tLucius,", "Julia,\t\tQuintus,\tLucius,")
+                + "\nfaction\tgauls, balanced caesar\nrelative \tFlavius,\tJulia,\tend\n");
+            dsRTWTools ds = null;
+            Assert.Equal("", Sample.Closing(() => ds = Load(path)));
+            Assert.Equal(Summary(Load(Sample.DescrStrat)), Summary(ds));
+        }
+
+        [Fact]
         public void RemovingACharactersListsLeavesOtherCharactersRows()
         {
             dsRTWTools ds = Load(Sample.DescrStrat);

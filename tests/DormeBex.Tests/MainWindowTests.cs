@@ -103,7 +103,7 @@ namespace DormeBex.Tests
         }
 
         [Fact]
-        public void NewCampaignReadsTheDataFilesAndTheChosenFile()
+        public void NewCampaignReadsTheDataFilesTheChosenFileAndItsRegions()
         {
             using (frmCampaign2 main = MainWindow(Sample.DataPath))
             {
@@ -112,7 +112,19 @@ namespace DormeBex.Tests
                 Assert.Equal(CampaignTests.Summary(CampaignTests.Load(Sample.DescrStrat)), CampaignTests.Summary(ds));
                 Assert.Equal(2, ds.dtExportDescrBuildings.Rows.Count);
                 Assert.Equal("3", Get<Label>(main, "lbFactionCount").Text);
-                Assert.Empty(Get<ComboBox>(main, "cmbAvailableRegions").Items);
+                Assert.Equal(new object[] { "Gallia" }, Get<ComboBox>(main, "cmbAvailableRegions").Items.Cast<object>());
+            }
+            using (frmCampaign2 main = MainWindow(Sample.DataPath))
+            {
+                Click(main, "newToolStripMenuItem", Path.Combine(Sample.Campaign, "descr_regions.txt"));
+                Assert.Equal("New", Get<TextBox>(main, "txtCampaignName").Text);
+                Assert.Equal(new object[] { "Africa", "Campania", "Gallia" }, Get<ComboBox>(main, "cmbAvailableRegions").Items.Cast<object>());
+                Get<TabControl>(main, "tabControl1").SelectedTab = Get<TabPage>(main, "tabSettlements");
+                Click(main, "btnAddSettlement");
+                Assert.Equal(0, Get<dsRTWTools>(main, "dsRTWTools1").dtCampaignSettlement.Rows.Count);
+                Get<TabControl>(main, "tabControl1").SelectedTab = Get<TabPage>(main, "tabCharacters");
+                Assert.Equal("", Click(main, "btnChar_Add", answer: f => f.Close()));
+                Assert.Equal(0, Get<dsRTWTools>(main, "dsRTWTools1").dtCampaignCharacter.Rows.Count);
             }
         }
 
@@ -173,6 +185,8 @@ namespace DormeBex.Tests
                 Click(main, "btnAddSettlement");
                 Assert.Equal("romans_julii", ds.dtCampaignSettlement.FindByRegion("Gallia").FactionOwner);
                 Assert.Empty(Get<ComboBox>(main, "cmbAvailableRegions").Items);
+                Click(main, "btnAddSettlement");
+                Assert.Equal(3, ds.dtCampaignSettlement.Rows.Count);
 
                 DataGridView settlements = Get<DataGridView>(main, "dgCampaignSettlements");
                 Choose(settlements, 0, "Gallia");
@@ -187,6 +201,8 @@ namespace DormeBex.Tests
                 Choose(buildings, 1, "barracks");
                 Click(main, "btnDeleteBuilding");
                 Assert.Empty(ds.dtCampaignSettlementBuilding.Select("Region = 'Gallia'"));
+                Click(main, "btnDeleteBuilding");
+                Assert.Equal(2, ds.dtCampaignSettlementBuilding.Rows.Count);
 
                 Choose(settlements, 0, "Campania");
                 Click(main, "btnDeleteSettlement");
@@ -287,6 +303,11 @@ namespace DormeBex.Tests
                 Assert.Empty(ds.dtCampaignCharacterArmyUnit.Select("CharacterId = " + flavius));
                 Assert.Equal(1, ds.dtCampaignCharacterTrait.Rows.Count);
                 Assert.Equal(1, ds.dtCampaignCharacterArmyUnit.Rows.Count);
+                Get<ComboBox>(main, "cmbFactions").SelectedValue = "slave";
+                Application.DoEvents();
+                Click(main, "btnChar_Delete");
+                Click(main, "btnChar_Edit");
+                Assert.Equal(5, ds.dtCampaignCharacter.Rows.Count);
             }
         }
 

@@ -51,6 +51,27 @@ namespace DormeBex.Tests
         }
 
         [Fact]
+        public void OpenedOnAFilledDataSetShowsItsTraitsAndEditsThem()
+        {
+            dsRTWTools ds = new dsRTWTools();
+            cRTWTools.ReadFile_ExportDescrCharacterTraits(ref ds, Sample.DataPath);
+            cRTWTools.ReadFile_ExportVnVs(ref ds, Sample.DataPath);
+            using (frmTraitTriggers editor = new frmTraitTriggers(ref ds))
+            {
+                editor.Show();
+                Application.DoEvents();
+                Assert.Equal("GoodCommander1_desc", WindowTests.Get<TextBox>(editor, "txtDescription").Text);
+                DataGridView levels = WindowTests.Get<DataGridView>(editor, "dgTraitLevels");
+                Assert.Equal(2, levels.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                levels.CurrentCell = levels[levels.Columns["thresholdDataGridViewTextBoxColumn"].Index, 0];
+                levels.BeginEdit(true);
+                levels.EditingControl.Text = "7";
+                levels.EndEdit();
+                Assert.Equal("7", ds.dtExportTraitLevels.Rows[0]["Threshold"].ToString());
+            }
+        }
+
+        [Fact]
         public void ExitClosesTheEditor()
         {
             frmTraitTriggers editor = TraitEditor();
