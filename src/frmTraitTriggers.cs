@@ -47,9 +47,27 @@ namespace DormeBex
             cRTWTools.ReadFile_ExportDescrCharacterTraits(ref this.dsRTWTools, this.sDataPath);
             cRTWTools.ReadFile_ExportVnVs(ref this.dsRTWTools, this.sDataPath);
 
-            // Under Mono a BindingSource drops a DataMember that its parent does not offer yet
-            // while InitializeComponent runs, and a relation's list does not follow rows added
-            // later; so the members are set again, parents first, once the files are read.
+            SetMembersAgain();
+        }
+
+        /// <summary>
+        /// Builds the form on the caller's data set, without reading the trait file.
+        /// </summary>
+        public frmTraitTriggers(ref dsRTWTools dsRTW)
+        {
+            dsRTWTools NewDataSet = new dsRTWTools();
+            this.InitializeComponent();
+            this.dsRTWTools = dsRTW;
+            dsRTWToolsBindingSource.DataSource = dsRTW;
+            dtExportTraitsTriggersBindingSource.DataSource = dsRTW;
+            SetMembersAgain();
+        }
+
+        // Under Mono a BindingSource drops a DataMember that its parent does not offer yet while
+        // InitializeComponent runs, and a relation's list does not follow rows added later; so the
+        // members are set again, parents first, once the data set is filled.
+        private void SetMembersAgain()
+        {
             string[] members = { "dtExportTraits", "dtExportTraits_dtExportTraitLevels", "dtExportTraitLevels_dtExportTraitLevelEffect",
                 "dtExportTraitLevels_dtExportVnV_Description", "dtExportTraitLevels_dtExportVnV_EffectsDescr", "dtExportTraitLevels_dtExportVnV_GainMsg",
                 "dtExportTraitLevels_dtExportVnV_Epithet", "dtExportTraits_Triggers_dtExportTraits_TriggerConditions", "dtExportTraits_Triggers_dtExportTraits_TriggerAffects" };
@@ -67,30 +85,6 @@ namespace DormeBex
             {
                 BindingSource source = (BindingSource)box.DataBindings[0].DataSource;
                 source.ListChanged += delegate { if (source.Count == 0) box.Text = ""; };
-            }
-        }
-
-        /// <summary>
-        /// Builds the form on the caller's data set, without reading the trait file.
-        /// </summary>
-        public frmTraitTriggers(ref dsRTWTools dsRTW)
-        {
-            dsRTWTools NewDataSet = new dsRTWTools();
-            this.InitializeComponent();
-            this.dsRTWTools = dsRTW;
-            dsRTWToolsBindingSource.DataSource = dsRTW;
-            dtExportTraitsTriggersBindingSource.DataSource = dsRTW;
-            // Under Mono the members are set again, as in the other constructor.
-            string[] members = { "dtExportTraits", "dtExportTraits_dtExportTraitLevels", "dtExportTraitLevels_dtExportTraitLevelEffect",
-                "dtExportTraitLevels_dtExportVnV_Description", "dtExportTraitLevels_dtExportVnV_EffectsDescr", "dtExportTraitLevels_dtExportVnV_GainMsg",
-                "dtExportTraitLevels_dtExportVnV_Epithet", "dtExportTraits_Triggers_dtExportTraits_TriggerConditions", "dtExportTraits_Triggers_dtExportTraits_TriggerAffects" };
-            BindingSource[] sources = { dtExportTraitsBindingSource, dtExportTraitsdtExportTraitLevelsBindingSource, dtExportTraitLevelsdtExportTraitLevelEffectBindingSource,
-                dtExportTraitLevelsdtExportVnVDescriptionBindingSource, dtExportTraitLevelsdtExportVnVEffectsDescrBindingSource, dtExportTraitLevelsdtExportVnVGainMsgBindingSource,
-                dtExportTraitLevelsdtExportVnVEpithetBindingSource, dtExportTraitsTriggersdtExportTraitsTriggerConditionsBindingSource, dtExportTraitsTriggersdtExportTraitsTriggerAffectsBindingSource };
-            for (int i = 0; i < sources.Length; i++)
-            {
-                sources[i].DataMember = "";
-                sources[i].DataMember = members[i];
             }
         }
         #endregion
