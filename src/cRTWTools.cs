@@ -2012,7 +2012,7 @@ namespace DormeBex
 					int i;
 					for(i = 0; i <= splitup.GetUpperBound(0); i++)
 					{
-						string txt1 = splitup[i].ToString().Trim();
+						string txt1 = splitup[i].Trim();
 						if(txt1 != "exp")
 						{
 							if((i != 0) || (txt1 != "unit"))
@@ -2093,29 +2093,29 @@ namespace DormeBex
 			string [] splitup = null;
 			dsRTWTools.dtCampaignCharacterDataTable dtCharacter;
 			dtCharacter = dsRTW.dtCampaignCharacter;
-			dsRTWTools.dtCampaignCharacterRow h = null, sh = null;
+			dsRTWTools.dtCampaignCharacterRow head = null, relative = null;
 			bool retVal = false;
 			string childName = "";
 			sIn = sIn.Replace('\t', ' ');
 			splitup = (sIn.Substring(8)).Split(',');
-			FindCharacterByName(splitup[0].Trim(),  FactionName, ref dsRTW, ref h);
+			FindCharacterByName(splitup[0].Trim(),  FactionName, ref dsRTW, ref head);
             
-			if(h != null)
+			if(head != null)
 			{
-				FindCharacterByName(splitup[1].Trim(), FactionName, ref dsRTW, ref sh);
-				if(sh != null)
+				FindCharacterByName(splitup[1].Trim(), FactionName, ref dsRTW, ref relative);
+				if(relative != null)
 				{
 					// The second name is taken as a wife only when the character is female and
 					// older than 14 and the first character is still unmarried (MarriedTo == -1).
 					// Otherwise it is treated as a child.
-					if((sh.Gender == "female") && (h.MarriedTo == -1) && (sh.Age > 14))
+					if((relative.Gender == "female") && (head.MarriedTo == -1) && (relative.Age > 14))
 					{
-						h.MarriedTo = sh.CharacterId;
-						sh.MarriedTo = h.CharacterId;
+						head.MarriedTo = relative.CharacterId;
+						relative.MarriedTo = head.CharacterId;
 					}
 					else
 					{
-						sh.ChildOf = h.CharacterId;
+						relative.ChildOf = head.CharacterId;
 					}
 				}
 				int childCount;
@@ -2124,12 +2124,12 @@ namespace DormeBex
 					childName = splitup[childCount].Trim();
 					if(childName != "end")
 					{
-						// sh is cleared first, since an unknown child name leaves it as it was.
-						sh = null;
-						FindCharacterByName(childName, FactionName, ref dsRTW, ref sh);
-						if(sh != null)
+						// relative is cleared first, since an unknown child name leaves it as it was.
+						relative = null;
+						FindCharacterByName(childName, FactionName, ref dsRTW, ref relative);
+						if(relative != null)
 						{
-							sh.ChildOf = h.CharacterId;
+							relative.ChildOf = head.CharacterId;
 						}
 					}
 				}

@@ -32,7 +32,7 @@ namespace DormeBex
             this.openCampaignToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveCampaignToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.setDataPathToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.modeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.campaignToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -214,7 +214,7 @@ namespace DormeBex
             this.openCampaignToolStripMenuItem,
             this.saveCampaignToolStripMenuItem,
             this.saveToolStripMenuItem,
-            this.toolStripMenuItem1,
+            this.setDataPathToolStripMenuItem,
             this.exitToolStripMenuItem});
             this.configToolStripMenuItem.Name = "configToolStripMenuItem";
             this.configToolStripMenuItem.Size = new System.Drawing.Size(35, 20);
@@ -262,12 +262,12 @@ namespace DormeBex
             this.saveToolStripMenuItem.Text = "Generate descr_strat.txt";
             this.saveToolStripMenuItem.Click += new System.EventHandler(this.saveToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem1
+            // setDataPathToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(195, 22);
-            this.toolStripMenuItem1.Text = "Set Data Path";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.setDataPathToolStripMenuItem.Name = "setDataPathToolStripMenuItem";
+            this.setDataPathToolStripMenuItem.Size = new System.Drawing.Size(195, 22);
+            this.setDataPathToolStripMenuItem.Text = "Set Data Path";
+            this.setDataPathToolStripMenuItem.Click += new System.EventHandler(this.setDataPathToolStripMenuItem_Click);
             // 
             // exitToolStripMenuItem
             // 
@@ -1667,7 +1667,7 @@ namespace DormeBex
         private System.Windows.Forms.DataGridViewTextBoxColumn regionDataGridViewTextBoxColumn1;
         private System.Windows.Forms.DataGridViewTextBoxColumn buildingTypeDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn buildingLevelDataGridViewTextBoxColumn;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem setDataPathToolStripMenuItem;
         private System.Windows.Forms.BindingSource dtDescrStratBindingSource;
         private System.Windows.Forms.DataGridViewTextBoxColumn landmarkNameDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn coordXDataGridViewTextBoxColumn2;

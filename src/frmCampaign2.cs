@@ -189,7 +189,7 @@ namespace DormeBex
             }
         }
 
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void setDataPathToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog openFolderDialog1 = new FolderBrowserDialog();
             openFolderDialog1.ShowNewFolderButton = false;
@@ -437,7 +437,7 @@ namespace DormeBex
                     {
                         // Buildings belong to a settlement through the Region value alone, so
                         // every building row with that region goes.
-                        if (ddb.Rows[i]["Region"].ToString() == drs.Region.ToString())
+                        if (ddb.Rows[i]["Region"].ToString() == drs.Region)
                         {
                             ddb.Rows[i].Delete();
                         }

@@ -55,7 +55,6 @@ namespace DormeBex
         /// </summary>
         public frmTraitTriggers(ref dsRTWTools dsRTW)
         {
-            dsRTWTools NewDataSet = new dsRTWTools();
             this.InitializeComponent();
             this.dsRTWTools = dsRTW;
             dsRTWToolsBindingSource.DataSource = dsRTW;

@@ -72,7 +72,7 @@ namespace DormeBex.Tests
                 Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
                 config.AppSettings.Settings["DataFilesPath"].Value = "/nowhere";
                 config.Save(ConfigurationSaveMode.Modified);
-                Click(main, "toolStripMenuItem1");
+                Click(main, "setDataPathToolStripMenuItem");
                 config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
                 Assert.Equal(Sample.DataPath, config.AppSettings.Settings["DataFilesPath"].Value);
                 Click(main, "openToolStripMenuItem", Sample.DescrStrat);
